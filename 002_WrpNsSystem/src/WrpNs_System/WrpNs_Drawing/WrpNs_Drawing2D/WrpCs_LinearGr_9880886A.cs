@@ -1,0 +1,85 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using Ixdatro.WrpGen.Interop;
+using FUNC_WRPID = System.Int32;
+
+namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
+{
+    public static partial class WrpCs_LinearGr_9880886A
+    {
+        #region Type helpers
+
+        /// <summary>
+        /// Returns 1 and writes the int for a LinearGradientMode, 0 for null or any other type, and
+        /// -1 after an exception.
+        /// </summary>
+        [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_CastTo")]
+        public static unsafe FUNC_WRPID btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try { if (GenericMarshaler.ToVarInstance(arg_0) is global::System.Drawing.Drawing2D.LinearGradientMode v_Tmp) { *argOut_1 = (int)v_Tmp; return 1; } return 0; }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
+        }
+
+        [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_CastAs")]
+        public static unsafe FUNC_WRPID btp_CastAs(nint arg_0, int* argOut_1)
+        {
+            try { if (GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.LinearGradientMode v_Tmp) { *argOut_1 = (int)v_Tmp; return 1; } return 0; }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
+        }
+
+        [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_IsAssignable")]
+        public static FUNC_WRPID btp_IsAssignable(nint arg_0)
+        {
+            // With no try block here, an exception from the lookup is not caught or reported.
+            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.LinearGradientMode ? 1 : 0;
+        }
+
+        [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_ReInterpretObj")]
+        public static unsafe FUNC_WRPID btp_ReInterpretObj(nint arg_0, int* argOut_1)
+        {
+            // The unbox needs an exact LinearGradientMode; a boxed int throws, and the reported
+            // exception makes the method return 0.
+            try { *argOut_1 = (int)(global::System.Drawing.Drawing2D.LinearGradientMode)GenericMarshaler.ToObjInstance(arg_0); }
+            catch (PyInterruptContextException) { return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
+            return 1;
+        }
+
+        /// <summary>
+        /// No range check is done, so undefined numbers still become LinearGradientMode objects.
+        /// </summary>
+        [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_AsUniEnum")]
+        public static unsafe FUNC_WRPID btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try { *argOut_0 = GenericMarshaler.FromObjInstance((object)(global::System.Drawing.Drawing2D.LinearGradientMode)arg_self).ToPointer(); }
+            catch (PyInterruptContextException) { return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
+            return 1;
+        }
+
+        [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_TypeOf")]
+        public static unsafe FUNC_WRPID btp_TypeOf(void** argOut_0)
+        {
+            try { *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::System.Drawing.Drawing2D.LinearGradientMode)).ToPointer(); }
+            catch (PyInterruptContextException) { return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
+            return 1;
+        }
+
+        [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_GetType")]
+        public static unsafe FUNC_WRPID btp_GetType(int arg_self, void** argOut_0)
+        {
+            // GetType always yields LinearGradientMode, because the int is cast to that enum
+            // before it is boxed.
+            try { *argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::System.Drawing.Drawing2D.LinearGradientMode)arg_self).GetType()).ToPointer(); }
+            catch (PyInterruptContextException) { return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
+            return 1;
+        }
+
+        #endregion
+    }
+}

@@ -2,7 +2,7 @@ using Ixdatro.WrpGen.Interop;
 
 namespace Ixdatro.WrpGen.Generic;
 
-public static class SiApiArray_CBE911FC
+public static partial class SiApiArray_CBE911FC
 {
     /// <summary>
     /// Builds the array by index. A negative length or a negative item status throws the error for
@@ -57,6 +57,4 @@ public static class SiApiArray_CBE911FC
             return CreateArrayFromPySequence( arg->Value, origin );
         throw new NotSupportedException();
     }
-
-    public static int btp_IsAssignable( nint arg_0 ) => GenericMarshaler.ToNotNullInstance( arg_0 ) is string?[] ? 1 : 0;
 }

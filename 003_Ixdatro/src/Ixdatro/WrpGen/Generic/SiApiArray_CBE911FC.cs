@@ -16,7 +16,7 @@ namespace Ixdatro.WrpGen.Generic;
 /// Bridge entry points for a string[] held behind a GCHandle. Sequence calls return -1, or 3 for
 /// item calls, after an exception has been reported.
 /// </summary>
-public static unsafe class SiApiArray_CBE911FC
+public static unsafe partial class SiApiArray_CBE911FC
 {
     public static int SqLength(nint listPtr)
     {

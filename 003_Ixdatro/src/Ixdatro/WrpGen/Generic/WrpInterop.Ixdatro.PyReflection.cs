@@ -13,7 +13,7 @@ namespace Ixdatro.WrpGen.Generic
         /// <summary>
         /// The two offsets select this callback's slot in the generic Python callback table.
         /// </summary>
-        private const int mTypePyApiOffset = 1;
+        private const int mTypePyApiOffset = 37;
         private const int GetItemOffset = 0;
         internal static unsafe int GetItem(System.IntPtr listId, int index, out System.Type value)
         {
@@ -55,7 +55,7 @@ namespace Ixdatro.WrpGen.Generic
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         unsafe delegate int GetItemDelegate(System.IntPtr listId, int index, WrpGen.Interop.VariantArg* argOut_0);
 
-        private const int mTypePyApiOffset = 0;
+        private const int mTypePyApiOffset = 36;
         private const int GetItemOffset = 0;
         internal static unsafe int GetItem(System.IntPtr listId, int index, WrpGen.Interop.PyExceptionOrigin origin, out object value)
         {
@@ -90,7 +90,7 @@ namespace Ixdatro.WrpGen.Generic
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         unsafe delegate int GetItemDelegate(System.IntPtr listId, int index, void** item, WrpGen.Interop.PyInterimArg* argOut_0);
 
-        private const int mTypePyApiOffset = 3;
+        private const int mTypePyApiOffset = 39;
         private const int GetItemOffset = 0;
         internal static unsafe int GetItem(System.IntPtr listId, int index, out System.Type value)
         {
@@ -138,7 +138,7 @@ namespace Ixdatro.WrpGen.Generic
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         unsafe delegate int GetItemDelegate(System.IntPtr listId, int index, void** item, WrpGen.Interop.VariantArg* argOut_0);
 
-        private const int mTypePyApiOffset = 2;
+        private const int mTypePyApiOffset = 38;
         private const int GetItemOffset = 0;
         internal static unsafe int GetItem(System.IntPtr listId, int index, WrpGen.Interop.PyExceptionOrigin origin, out object value)
         {
@@ -177,6 +177,9 @@ namespace Ixdatro.WrpGen.Generic
     }
 }
 
+// SctBindings is built from 002's copy, which holds the CharacterRange entry; this copy stays
+// out of the build.
+#if WRPGEN_003_SCTBINDINGS
 namespace Ixdatro.WrpGen.Generic
 {
     using System.Collections;
@@ -201,6 +204,7 @@ namespace Ixdatro.WrpGen.Generic
         );
     }
 }
+#endif
 
 namespace Ixdatro.WrpGen.Generic
 {

@@ -4,7 +4,7 @@ namespace Ixdatro.WrpGen.Interop
 	/// Member order fixes each kind's integer value, so reordering or inserting entries shifts
 	/// values the other side matches on.
 	/// </summary>
-	internal enum PyWriteCallbackKinds
+	public enum PyWriteCallbackKinds
 	{
 		Tpo,
 		Bool,

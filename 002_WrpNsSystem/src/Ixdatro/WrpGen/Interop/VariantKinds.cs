@@ -4,7 +4,7 @@ namespace Ixdatro.WrpGen.Interop
 	/// Tags of VariantArg.Kind. 0 is an object handle, 1 a handle of a wrapped struct, 2 a host
 	/// list and 3 a host sequence. 4 to 7 are host scalars that VariantMarshaler.ToVariant reads
 	/// for object parameters: a string (Value points to a PyStringArg), an integer, a float (the
-	/// bits of a double) and a bool, each held in Value itself.
+	/// bits of a double) and a bool, each held in Value itself. 8 is a host file-like object.
 	/// </summary>
 	public static class VariantKind
 	{
@@ -19,6 +19,7 @@ namespace Ixdatro.WrpGen.Interop
 		public const int PyInt = 5;
 		public const int PyFloat = 6;
 		public const int PyBool = 7;
+		public const int PyFile = 8;
 	}
 
 	public static class TsVariantKind

@@ -25,8 +25,6 @@ public static unsafe class Host
     /// <summary>A typed host object around one of the runtime's handles.</summary>
     public sealed record HostObject(nint Handle);
 
-    private delegate int GetItemFn(nint list, int index, nint a, nint b, nint c);
-
     /// <summary>How each generic callback slot writes an item; see the readers' offsets.</summary>
     private enum ItemForm { Bytes, Variant, Color, Ref, Point, PointF, Rect, RectF, Short, Int, Long, Float, Str, Interim }
 
@@ -38,7 +36,6 @@ public static unsafe class Host
     };
 
     private static readonly List<GCHandle> Borrowed = new();
-    private static readonly List<Delegate> Keep = new();
     private static nint[] mTable = Array.Empty<nint>();
 
     /// <summary>Errors the runtime reported, in order: exception type name and message.</summary>
@@ -49,18 +46,16 @@ public static unsafe class Host
     /// <summary>Hands the callback table to the runtime's start; true when it took it.</summary>
     public static bool Start()
     {
-        var table = new List<nint>();
-        // Slots 0-17 are list readers, 18-35 the sequence readers of the same items, then 003's
-        // object and Type readers: 36 and 37 lists, 38 and 39 sequences.
-        for (int slot = 0; slot < 40; slot++)
+        // Each slot is its own unmanaged entry point, as a native host's would be: a pointer made
+        // from a delegate would come back to the runtime as that delegate, not as its own type.
+        delegate* unmanaged<nint, int, nint, nint, nint, int>[] slots =
         {
-            bool seq = slot >= 18 && slot < 36 || slot >= 38;
-            var form = slot < 36 ? Slots[slot % 18] : slot % 2 == 0 ? ItemForm.Variant : ItemForm.Interim;
-            GetItemFn fn = (list, index, a, b, c) => GetItem(list, index, seq, form, a, b, c);
-            Keep.Add(fn);
-            table.Add(Marshal.GetFunctionPointerForDelegate(fn));
-        }
-        mTable = table.ToArray();
+            &G0, &G1, &G2, &G3, &G4, &G5, &G6, &G7, &G8, &G9, &G10, &G11, &G12, &G13, &G14, &G15, &G16, &G17, &G18, &G19,
+            &G20, &G21, &G22, &G23, &G24, &G25, &G26, &G27, &G28, &G29, &G30, &G31, &G32, &G33, &G34, &G35, &G36, &G37, &G38, &G39,
+        };
+        mTable = new nint[slots.Length];
+        for (int slot = 0; slot < slots.Length; slot++)
+            mTable[slot] = (nint)slots[slot];
         var callbacks = new HostCallbacks
         {
             SetError = &SetError,
@@ -248,6 +243,56 @@ public static unsafe class Host
         var stream = (Stream)Read(file)!;
         return stream.CanSeek ? stream.Seek(offset, (SeekOrigin)whence) : -1;
     }
+
+    // Slots 0-17 are list readers, 18-35 the sequence readers of the same items, then 003's
+    // object and Type readers: 36 and 37 lists, 38 and 39 sequences.
+    private static int Slot(int slot, nint list, int index, nint a, nint b, nint c)
+    {
+        bool seq = slot >= 18 && slot < 36 || slot >= 38;
+        var form = slot < 36 ? Slots[slot % 18] : slot % 2 == 0 ? ItemForm.Variant : ItemForm.Interim;
+        return GetItem(list, index, seq, form, a, b, c);
+    }
+
+    [UnmanagedCallersOnly] private static int G0(nint l, int i, nint a, nint b, nint c) => Slot(0, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G1(nint l, int i, nint a, nint b, nint c) => Slot(1, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G2(nint l, int i, nint a, nint b, nint c) => Slot(2, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G3(nint l, int i, nint a, nint b, nint c) => Slot(3, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G4(nint l, int i, nint a, nint b, nint c) => Slot(4, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G5(nint l, int i, nint a, nint b, nint c) => Slot(5, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G6(nint l, int i, nint a, nint b, nint c) => Slot(6, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G7(nint l, int i, nint a, nint b, nint c) => Slot(7, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G8(nint l, int i, nint a, nint b, nint c) => Slot(8, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G9(nint l, int i, nint a, nint b, nint c) => Slot(9, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G10(nint l, int i, nint a, nint b, nint c) => Slot(10, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G11(nint l, int i, nint a, nint b, nint c) => Slot(11, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G12(nint l, int i, nint a, nint b, nint c) => Slot(12, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G13(nint l, int i, nint a, nint b, nint c) => Slot(13, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G14(nint l, int i, nint a, nint b, nint c) => Slot(14, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G15(nint l, int i, nint a, nint b, nint c) => Slot(15, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G16(nint l, int i, nint a, nint b, nint c) => Slot(16, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G17(nint l, int i, nint a, nint b, nint c) => Slot(17, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G18(nint l, int i, nint a, nint b, nint c) => Slot(18, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G19(nint l, int i, nint a, nint b, nint c) => Slot(19, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G20(nint l, int i, nint a, nint b, nint c) => Slot(20, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G21(nint l, int i, nint a, nint b, nint c) => Slot(21, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G22(nint l, int i, nint a, nint b, nint c) => Slot(22, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G23(nint l, int i, nint a, nint b, nint c) => Slot(23, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G24(nint l, int i, nint a, nint b, nint c) => Slot(24, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G25(nint l, int i, nint a, nint b, nint c) => Slot(25, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G26(nint l, int i, nint a, nint b, nint c) => Slot(26, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G27(nint l, int i, nint a, nint b, nint c) => Slot(27, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G28(nint l, int i, nint a, nint b, nint c) => Slot(28, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G29(nint l, int i, nint a, nint b, nint c) => Slot(29, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G30(nint l, int i, nint a, nint b, nint c) => Slot(30, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G31(nint l, int i, nint a, nint b, nint c) => Slot(31, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G32(nint l, int i, nint a, nint b, nint c) => Slot(32, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G33(nint l, int i, nint a, nint b, nint c) => Slot(33, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G34(nint l, int i, nint a, nint b, nint c) => Slot(34, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G35(nint l, int i, nint a, nint b, nint c) => Slot(35, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G36(nint l, int i, nint a, nint b, nint c) => Slot(36, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G37(nint l, int i, nint a, nint b, nint c) => Slot(37, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G38(nint l, int i, nint a, nint b, nint c) => Slot(38, l, i, a, b, c);
+    [UnmanagedCallersOnly] private static int G39(nint l, int i, nint a, nint b, nint c) => Slot(39, l, i, a, b, c);
 
     /// <summary>
     /// GetItem of every slot. List readers pass (list, index, out) and the bytes list reader

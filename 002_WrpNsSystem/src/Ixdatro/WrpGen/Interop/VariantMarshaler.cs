@@ -62,7 +62,7 @@ namespace Ixdatro.WrpGen.Interop
 					return GenericMarshaler.ToString((PyStringArg*)arg->Value);
 				case VariantKind.PyInt:
 					long l = arg->Value;
-					return l >= int.MinValue && l <= int.MaxValue ? (int)l : l;
+					return l >= int.MinValue && l <= int.MaxValue ? (object)(int)l : l;
 				case VariantKind.PyFloat:
 					return BitConverter.Int64BitsToDouble(arg->Value);
 				case VariantKind.PyBool:

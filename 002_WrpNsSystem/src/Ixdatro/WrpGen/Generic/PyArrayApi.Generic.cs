@@ -169,9 +169,12 @@ namespace Ixdatro.WrpGen.Generic
                 var gch = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 byte[][] mobj = (byte[][])gch.Target;
                 object src;
-                // A source that is not a GeneralObject is wrapped in an ISiApiStruct, and the
-                // array is unwrapped from its Target.
-                if ((*srcPtr).Kind != (int)ObjectVariantKinds.GeneralObject)
+                // A host list or sequence is read into a new array. Any other source that is not a
+                // GeneralObject is wrapped in an ISiApiStruct, and the array is unwrapped from its
+                // Target.
+                if ((*srcPtr).Kind == (int)ObjectVariantKinds.PythonList || (*srcPtr).Kind == (int)ObjectVariantKinds.PythonSequence)
+                    src = ToProtoArray(srcPtr, PyExceptionOrigin.PyInterrupt);
+                else if ((*srcPtr).Kind != (int)ObjectVariantKinds.GeneralObject)
                 {
                     gch = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
                     src = ((ISiApiStruct)gch.Target).Target;

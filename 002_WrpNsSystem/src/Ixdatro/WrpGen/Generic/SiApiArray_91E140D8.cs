@@ -192,9 +192,12 @@ namespace Ixdatro.WrpGen.Generic
             {
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
                 var proto = (EncoderParameter[])h.Target;
-                // A source of any kind other than None is a wrapper, and the array is taken from
-                // its Target. A source of kind None is the object itself.
-                var arg = (*srcPtr).Kind != VariantArgKind.None
+                // A host list or sequence is read into a new array. A source of any other kind
+                // than None is a wrapper, and the array is taken from its Target. A source of kind
+                // None is the object itself.
+                var arg = (*srcPtr).Kind == VariantArgKind.PyList || (*srcPtr).Kind == VariantArgKind.PySeq
+                        ? ToProtoArray(srcPtr, PyExceptionOrigin.PyInterrupt)
+                        : (*srcPtr).Kind != VariantArgKind.None
                         ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target!
                         : GCHandle.FromIntPtr((*srcPtr).Value).Target!;
                 // Handles assignment from the array to itself, as in a[:] = a or a[::-1] = a. Only

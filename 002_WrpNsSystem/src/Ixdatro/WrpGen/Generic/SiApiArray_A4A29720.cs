@@ -182,7 +182,9 @@ namespace Ixdatro.WrpGen.Generic
             {
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
                 var proto = (int[])h.Target;
-                var arg = (*srcPtr).Kind != VariantArgKind.None
+                var arg = (*srcPtr).Kind == VariantArgKind.PyList || (*srcPtr).Kind == VariantArgKind.PySeq
+                        ? ToProtoArray(srcPtr, PyExceptionOrigin.PyInterrupt)
+                        : (*srcPtr).Kind != VariantArgKind.None
                         ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target!
                         : GCHandle.FromIntPtr((*srcPtr).Value).Target!;
                 // Self-assignment uses only the sign of step. A negative step reverses the whole

@@ -165,9 +165,9 @@ namespace Ixdatro.WrpGen.Generic
             try
             {
                 var targetArray = (float[])GCHandle.FromIntPtr(listPtr).Target;
-                // A source that is not a .NET instance arrives wrapped as a struct, and its inner
-                // Target is unwrapped here.
-                object value = ((*srcPtr).Kind != (int)ObjRefKind.And_Inst) ? ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                // A host list or sequence is read into a new array. Any other source that is not a
+                // .NET instance arrives wrapped as a struct, and its inner Target is unwrapped here.
+                object value = ((*srcPtr).Kind == (int)ObjRefKind.And_Py_List || (*srcPtr).Kind == (int)ObjRefKind.And_Py_Src) ? ToProtoArray(srcPtr, PyExceptionOrigin.PyInterrupt) : ((*srcPtr).Kind != (int)ObjRefKind.And_Inst) ? ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // Assigning an array to a slice of itself is handled in place, so the array is not
                 // read while it is being overwritten. A negative step reverses the whole array.
                 if (targetArray == value)

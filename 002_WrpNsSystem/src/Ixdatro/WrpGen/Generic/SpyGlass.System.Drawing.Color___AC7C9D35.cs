@@ -261,7 +261,9 @@ namespace Ixdatro.WrpGen.Generic
             {
                 var gcHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (System.Drawing.Color[])gcHandle.Target;
-                var val = ((*srcPtr).Kind != VariantKind.nullV
+                var val = ((*srcPtr).Kind == VariantKind.listV || (*srcPtr).Kind == VariantKind.seqV
+                    ? ToProtoArray(srcPtr, PyExceptionOrigin.PyInterrupt)
+                    : (*srcPtr).Kind != VariantKind.nullV
                     ? ((ISiApiStruct)(gcHandle = GCHandle.FromIntPtr((*srcPtr).Value)).Target).Target
                     : (gcHandle = GCHandle.FromIntPtr((*srcPtr).Value)).Target)!;
                 // A self-assignment is handled without enumerating the array being written. A

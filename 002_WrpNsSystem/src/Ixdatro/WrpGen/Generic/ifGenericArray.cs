@@ -164,9 +164,12 @@ namespace Ixdatro.WrpGen.Generic
             {
 				var lst_GCHandle = GCHandle.FromIntPtr(listPtr);
 				var lst = (System.Drawing.RectangleF[])lst_GCHandle.Target;
-				// A source that is not tagged as a plain object is held as a wrapper, so its inner
-				// Target is unwrapped before the identity and type checks.
-				var srcObj = (*srcPtr).Kind != TypeTaggedRefKind.RefKindObject
+				// A host list or sequence is read into a new array. Any other source that is not
+				// tagged as a plain object is held as a wrapper, so its inner Target is unwrapped
+				// before the identity and type checks.
+				var srcObj = (*srcPtr).Kind == TypeTaggedRefKind.RefKindPyRef || (*srcPtr).Kind == TypeTaggedRefKind.RefKindPyAny
+	                ? ToProtoArray(srcPtr, PyExceptionOrigin.PyInterrupt)
+	                : (*srcPtr).Kind != TypeTaggedRefKind.RefKindObject
 	                ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
 	                : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 				// When the source is this same array, the elements are already in place; a

@@ -215,8 +215,13 @@ public static unsafe partial class SiApiArray_CBE911FC
             #region New Code ::
             {
                 object? obj;
-                // Typed variants wrap an ISiApiStruct whose Target is the real source.
-                if ((*srcPtr).Kind != VariantKind.Untyped)
+                // A host list or sequence is read into a new array. Other typed variants wrap an
+                // ISiApiStruct whose Target is the real source.
+                if ((*srcPtr).Kind == VariantKind.PyList || (*srcPtr).Kind == VariantKind.PyTuple)
+                {
+                    obj = ToProtoArray(srcPtr, PyExceptionOrigin.PyInterrupt);
+                }
+                else if ((*srcPtr).Kind != VariantKind.Untyped)
                 {
                     var srcHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                     obj = ((ISiApiStruct)srcHandle.Target).Target;

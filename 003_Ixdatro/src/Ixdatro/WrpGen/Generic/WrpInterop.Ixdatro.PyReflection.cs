@@ -391,9 +391,14 @@ namespace Ixdatro.WrpGen.Generic
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
                 Type[] l = (Type[]) h.Target!;
                 object srcObj;
-                // A non-Any kind means the handle holds an ISiApiStruct wrapper, so the real
-                // source is its Target. Any means the handle target is the source itself.
-                if (srcPtr->Kind != PyKind.Any)
+                // A List or Sequence is read into a new array. Any other non-Any kind means the
+                // handle holds an ISiApiStruct wrapper, so the real source is its Target. Any means
+                // the handle target is the source itself.
+                if (srcPtr->Kind == PyKind.List || srcPtr->Kind == PyKind.Sequence)
+                {
+                    srcObj = ToProtoArray(srcPtr, PyExceptionOrigin.PyInterrupt);
+                }
+                else if (srcPtr->Kind != PyKind.Any)
                 {
                     h = GCHandle.FromIntPtr(srcPtr->Value);
                     srcObj = ((PyGC.WrpValueTypes.ISiApiStruct) h.Target!).Target;

@@ -86,7 +86,7 @@ public static class WrpCs_Graphics_E8B9B59C
         {
             return FromNotNullInstance(
                 new global::System.Drawing.Drawing2D.GraphicsPath(
-                    SiApiArray_DC6A195F.ToProtoArray(
+                    SiApiArray_2A1D6ECF.ToProtoArray(
                         arg_0,
                         PyExceptionOrigin.PyInterrupt
                     ),
@@ -120,7 +120,7 @@ public static class WrpCs_Graphics_E8B9B59C
         {
             return FromNotNullInstance(
                 new global::System.Drawing.Drawing2D.GraphicsPath(
-                    SiApiArray_2A1D6ECF.ToProtoArray(
+                    SiApiArray_DC6A195F.ToProtoArray(
                         arg_0,
                         PyExceptionOrigin.PyInterrupt
                     ),
@@ -155,7 +155,7 @@ public static class WrpCs_Graphics_E8B9B59C
         {
             return FromNotNullInstance(
                 new global::System.Drawing.Drawing2D.GraphicsPath(
-                    SiApiArray_DC6A195F.ToProtoArray(
+                    SiApiArray_2A1D6ECF.ToProtoArray(
                         arg_0,
                         PyExceptionOrigin.PyInterrupt
                     ),
@@ -187,7 +187,7 @@ public static class WrpCs_Graphics_E8B9B59C
         {
             return FromNotNullInstance(
                 new global::System.Drawing.Drawing2D.GraphicsPath(
-                    SiApiArray_2A1D6ECF.ToProtoArray(
+                    SiApiArray_DC6A195F.ToProtoArray(
                         arg_0,
                         PyExceptionOrigin.PyInterrupt
                     ),
@@ -490,7 +490,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddBeziers(
-                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
+                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
             );
         }
         catch (PyInterruptContextException) { }
@@ -512,7 +512,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddBeziers(
-                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
+                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
             );
         }
         catch (PyInterruptContextException) { }
@@ -742,7 +742,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddLines(
-                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
+                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
             );
         }
         catch (PyInterruptContextException) { }
@@ -764,7 +764,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddLines(
-                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
+                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
             );
         }
         catch (PyInterruptContextException) { }
@@ -882,7 +882,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddPolygon(
-                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
+                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
             );
         }
         catch (PyInterruptContextException) { }
@@ -904,7 +904,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddPolygon(
-                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
+                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
             );
         }
         catch (PyInterruptContextException) { }
@@ -970,7 +970,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddRectangles(
-                SiApiArray_D94E3781.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
+                SiApiArray_37056592.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
             );
         }
         catch (PyInterruptContextException) { }
@@ -992,7 +992,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddRectangles(
-                SiApiArray_37056592.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
+                SiApiArray_D94E3781.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
             );
         }
         catch (PyInterruptContextException) { }
@@ -1018,7 +1018,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddClosedCurve(
-                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
+                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
             );
         }
         catch (PyInterruptContextException) { }
@@ -1040,7 +1040,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddClosedCurve(
-                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
+                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
             );
         }
         catch (PyInterruptContextException) { }
@@ -1067,7 +1067,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddClosedCurve(
-                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt),
+                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt),
                 arg_1
             );
         }
@@ -1091,7 +1091,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddClosedCurve(
-                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt),
+                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt),
                 arg_1
             );
         }
@@ -1117,7 +1117,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddCurve(
-                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
+                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
             );
         }
         catch (PyInterruptContextException) { }
@@ -1139,7 +1139,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddCurve(
-                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
+                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)
             );
         }
         catch (PyInterruptContextException) { }
@@ -1162,7 +1162,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddCurve(
-                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt),
+                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt),
                 arg_1
             );
         }
@@ -1186,7 +1186,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddCurve(
-                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt),
+                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt),
                 arg_1
             );
         }
@@ -1217,7 +1217,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddCurve(
-                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt),
+                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt),
                 arg_1,
                 arg_2,
                 arg_3
@@ -1245,7 +1245,7 @@ public static class WrpCs_Graphics_E8B9B59C
             (
                 (global::System.Drawing.Drawing2D.GraphicsPath)ToObjInstance(arg_self)
             ).AddCurve(
-                SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt),
+                SiApiArray_DC6A195F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt),
                 arg_1,
                 arg_2,
                 arg_3

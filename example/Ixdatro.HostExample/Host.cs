@@ -180,7 +180,7 @@ public static unsafe class Host
         method == 0 && type >= 0 && type < mTable.Length ? mTable[type] : 0;
 
     [UnmanagedCallersOnly]
-    private static nint NewString(byte* data, int length) => New(Encoding.UTF8.GetString(data, length));
+    private static nint NewString(byte* data, int length) => New(Encoding.UTF8.GetString(new ReadOnlySpan<byte>(data, length)));
 
     [UnmanagedCallersOnly]
     private static nint NewBytes(byte* data, int length) => New(new ReadOnlySpan<byte>(data, length).ToArray());

@@ -1,8 +1,9 @@
 // Stand-in for the presentation-conversion library the generated wrappers expect (not the real one).
-// The text of one slide and of the parts it refers to, as read from a .pptx package.
+// The text of one slide and of the parts it refers to, as read from a .pptx package. Slide texts
+// order by their Text (ordinal), so an extracted array can be sorted.
 namespace Ixdatro;
 
-public sealed class SlideText
+public sealed class SlideText : IComparable<SlideText>
 {
     internal static readonly SlideText Empty = new("", "", "", "", "");
 
@@ -29,4 +30,6 @@ public sealed class SlideText
 
     /// <summary>True when the slide is marked hidden (show="0").</summary>
     internal bool Hidden { get; }
+
+    public int CompareTo(SlideText? other) => other is null ? 1 : string.CompareOrdinal(Text, other.Text);
 }

@@ -109,7 +109,8 @@ public static unsafe class Host
 
     /// <summary>
     /// A variant argument: a HostList as a list (or a sequence), a Stream as a host file object,
-    /// a string, number or bool as a host scalar, anything else as a handle.
+    /// a string, number or bool as a host scalar, a wrapped struct as Kind 1, anything else as a
+    /// handle.
     /// </summary>
     public static VariantArg Var(object? value, bool sequence = false)
     {
@@ -121,6 +122,8 @@ public static unsafe class Host
                 return new VariantArg { Kind = sequence ? VariantKind.PyTuple : VariantKind.PyList, Value = Borrow(value) };
             case Stream:
                 return new VariantArg { Kind = VariantKind.PyFile, Value = Borrow(value) };
+            case Ixdatro.PyGC.WrpValueTypes.ISiApiStruct:
+                return new VariantArg { Kind = VariantKind.Instance, Value = Borrow(value) };
             case string s:
                 var arg = (PyStringArg*)Marshal.AllocHGlobal(sizeof(PyStringArg));
                 *arg = Str(s);

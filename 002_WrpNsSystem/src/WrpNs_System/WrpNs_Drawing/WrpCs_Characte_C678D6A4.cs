@@ -212,7 +212,7 @@ public static unsafe int btp_ReInterpretObj(
 {
   try
   {
-    *argOut_1 = GenericMarshaler.FromNotNullInstance(new SiApiStruct<CharacterRange>((CharacterRange)GenericMarshaler.ToObjInstance(
+    *argOut_1 = GenericMarshaler.FromNotNullInstance(new SiApiStruct<CharacterRange>((CharacterRange)GenericMarshaler.ToStcInstance(
       arg_0))).ToPointer();
     return 1;
   }

@@ -126,7 +126,7 @@ namespace Ixdatro.WrpGen.Interop
 		/// </summary>
 		public static byte[] ToBytes(PyBytesArg* a)
 		{
-			if (a == null || a->Data == IntPtr.Zero)
+			if (a == null)
 				return null!;
 			return new ReadOnlySpan<byte>((void*)a->Data, a->Length).ToArray();
 		}

@@ -56,8 +56,8 @@ internal static class PictureWriter
     }
 
     /// <summary>
-    /// One TIFF with a page per slide, through GDI+ multi-frame saving. libgdiplus (Linux, macOS) does not
-    /// implement adding frames, so there the pages are written as an uncompressed RGB TIFF instead.
+    /// One TIFF with a page per slide. libgdiplus does not implement adding frames to a TIFF, so the
+    /// pages are written by TiffWriter.
     /// </summary>
     internal static void WriteMultiPageTiff(IReadOnlyList<SlideText> slides, Stream output, Size size, uint dpi = 0)
     {
@@ -65,37 +65,13 @@ internal static class PictureWriter
         try
         {
             var tiff = new MemoryStream();
-            try
-            {
-                SaveMultiFrame(bitmaps, tiff);
-            }
-            catch (NotImplementedException)
-            {
-                tiff = new MemoryStream();
-                TiffWriter.Write(bitmaps, tiff);
-            }
+            TiffWriter.Write(bitmaps, tiff);
             tiff.WriteTo(output);
         }
         finally
         {
             bitmaps.ForEach(b => b.Dispose());
         }
-    }
-
-    private static void SaveMultiFrame(List<Bitmap> bitmaps, Stream output)
-    {
-        var codec = ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Tiff.Guid);
-        using var multiFrame = new EncoderParameter(Encoder.SaveFlag, (long)EncoderValue.MultiFrame);
-        using var nextPage = new EncoderParameter(Encoder.SaveFlag, (long)EncoderValue.FrameDimensionPage);
-        using var flush = new EncoderParameter(Encoder.SaveFlag, (long)EncoderValue.Flush);
-        var parameters = new EncoderParameters(1);
-        parameters.Param[0] = multiFrame;
-        bitmaps[0].Save(output, codec, parameters);
-        parameters.Param[0] = nextPage;
-        foreach (var page in bitmaps.Skip(1))
-            bitmaps[0].SaveAdd(page, parameters);
-        parameters.Param[0] = flush;
-        bitmaps[0].SaveAdd(parameters);
     }
 
     private static IReadOnlyList<SlideText> NonEmpty(IReadOnlyList<SlideText> slides) =>

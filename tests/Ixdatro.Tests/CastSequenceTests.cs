@@ -137,12 +137,18 @@ public unsafe class CastSequenceTests : HostTest
         Assert.Equal(0, SiApiArray_8A028265.SqGetItem(bh, 0, &got));
         Assert.Equal(new byte[] { 1, 2 }, Host.Take((nint)got));
         Assert.Equal(new byte[] { 4, 5, 6 }, blobs[1]);
+        // Host bytes are found by content; a negative end leaves out the last item.
+        Assert.Equal((1, 1, 1), (SiApiArray_8A028265.SqContains(bh, &one), SiApiArray_8A028265.CountOf(bh, &one),
+            SiApiArray_8A028265.IndexBy(bh, 1, 0, 0, 0, &one)));
+        Assert.Equal(-1, SiApiArray_8A028265.IndexBy(bh, 1, 0, 1, -1, &one));
 
         // Host sequences of strings and of Types, into 003's arrays (a[2::-1] = ..., a[0:1] = ...).
         var names = new string[3];
         var seq = Host.Var(new Host.HostList("a", "b", "c"), sequence: true);
         Assert.Equal(1, SiApiArray_CBE911FC.MpSetItems(Host.Borrow(names), &seq, 2, 3, -1));
         Assert.Equal(new[] { "c", "b", "a" }, names);
+        var a = Host.Str("a");
+        Assert.Equal(-1, SiApiArray_CBE911FC.IndexBy(Host.Borrow(names), 1, 0, 1, -1, &a));
         var types = new Type[1];
         var typeList = Host.Var(new Host.HostList(typeof(int)), sequence: true);
         Assert.Equal(1, SiApiArray_C6480AB9.MpSetItems(Host.Borrow(types), &typeList, 0, 1, 1));

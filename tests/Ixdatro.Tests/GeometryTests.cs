@@ -29,6 +29,20 @@ public unsafe class GeometryTests : HostTest
         WrpCs_SizeF_036F772D.call_000_ToSize(&fraction, &truncated);
         Assert.Equal((2, -2), (truncated.Width, truncated.Height));
 
+        // Offset, Inflate and Intersect change the host's own struct.
+        var point = new ShlPointObject { X = 1, Y = 1 };
+        WrpCs_Point_DC6A195F.call_000_Offset(&point, 2, 3);
+        Assert.Equal((3, 4), (point.X, point.Y));
+        var rect = new ShlRectangleObject { Width = 10, Height = 10 };
+        var area = rect;
+        WrpCs_Rectangl_D94E3781.call_001_Offset(&rect, 5, 6);
+        WrpCs_Rectangl_D94E3781.call_000_Inflate(&rect, 1, 2);
+        WrpCs_Rectangl_D94E3781.call_000_Intersect(&rect, &area);
+        Assert.Equal((4, 4, 6, 6), (rect.X, rect.Y, rect.Width, rect.Height));
+        var rectF = new ShlRectangleFObject { Width = 1, Height = 1 };
+        WrpCs_Rectangl_37056592.call_001_Offset(&rectF, 0.5f, 2);
+        Assert.Equal((0.5, 2.0), (rectF.X, rectF.Y));
+
         // A path from host lists of PointF, Point and RectangleF keeps the fractions.
         nint path = GP.ctor_000_GraphicsPath();
         var lines = Host.Var(new Host.HostList(new PointF(1.5f, 2), new PointF(10.5f, 2), new PointF(10.5f, 8)));

@@ -214,6 +214,10 @@ public unsafe class PresentationTests : HostTest, IDisposable
             Assert.Equal((320, 180, 150f), (pages.Width, pages.Height, pages.HorizontalResolution));
         }
         Assert.False(File.Exists(At("pages_1.tiff")));
+        WrpCs_TiffConv_02CA7965.set_MultiPage(options, false);
+        WrpCs_Presenta_8F37997F.call_002_Process(&input, &tiff, options);
+        using (var page = new Bitmap(At("pages_2.tiff")))
+            Assert.Equal(150f, page.HorizontalResolution);
 
         // The enum bridges box an int as the enum and read a boxed enum back.
         void* boxed;

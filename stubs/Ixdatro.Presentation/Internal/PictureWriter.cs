@@ -38,7 +38,16 @@ internal static class PictureWriter
         for (int i = 0; i < pages.Count; i++)
         {
             using var bitmap = Render(pages[i], size, dpi);
-            bitmap.Save(PicturePath(output, i + 1, pages.Count), format);
+            var path = PicturePath(output, i + 1, pages.Count);
+            if (!format.Equals(ImageFormat.Tiff))
+                bitmap.Save(path, format);
+            else
+            {
+                // libgdiplus drops the resolution when it saves a TIFF.
+                var tiff = new MemoryStream();
+                TiffWriter.Write([bitmap], tiff);
+                File.WriteAllBytes(path, tiff.ToArray());
+            }
         }
     }
 

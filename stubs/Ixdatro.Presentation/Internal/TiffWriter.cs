@@ -1,6 +1,6 @@
 // Stand-in for the presentation-conversion library the generated wrappers expect (not the real one).
-// Writes bitmaps as one baseline multi-page TIFF (little-endian, uncompressed 8-bit RGB, one strip
-// per page), since libgdiplus cannot add frames to a TIFF.
+// Writes bitmaps as one baseline TIFF, a page each (little-endian, uncompressed 8-bit RGB, one
+// strip per page), since libgdiplus cannot add frames to a TIFF and drops the resolution.
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;

@@ -15,16 +15,13 @@ namespace WrpNs_System.WrpNs_Drawing;
 /// </summary>
 public static class WrpCs_Point_DC6A195F
 {
-    /// <summary>
-    /// ToPoint returns a value, so Offset changes only the local _this and nothing is written back
-    /// to arg_self.
-    /// </summary>
     public static unsafe void call_000_Offset(ShlPointObject* arg_self, int arg_0, int arg_1)
     {
         try
         {
             var _this = ToPoint(arg_self);
             _this.Offset(arg_0, arg_1);
+            FromPoint(_this, arg_self);
         }
         catch (PyInterruptContextException) { }
         catch (Exception ex) { ReportException(ex); }
@@ -36,6 +33,7 @@ public static class WrpCs_Point_DC6A195F
         {
             var _this = ToPoint(arg_self);
             _this.Offset(ToPoint(arg_0));
+            FromPoint(_this, arg_self);
         }
         catch (PyInterruptContextException) { }
         catch (Exception ex) { ReportException(ex); }

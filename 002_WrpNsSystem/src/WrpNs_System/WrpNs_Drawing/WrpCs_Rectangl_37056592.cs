@@ -83,6 +83,7 @@ public static void call_000_Inflate(ShlRectangleFObject* arg_self, float arg_0, 
         var self_inst = DrawingMarshaler.ToRectangleF(arg_self);
         self_inst.Inflate(
             arg_0,arg_1);
+        DrawingMarshaler.FromRectangleF(self_inst, arg_self);
     }
     catch (PyInterruptContextException) {
     }
@@ -98,6 +99,7 @@ public static void call_001_Inflate(ShlRectangleFObject* arg_self, ShlSizeFObjec
         var self_inst = DrawingMarshaler.ToRectangleF(arg_self);
         self_inst.Inflate(
             DrawingMarshaler.ToSizeF(arg_0));
+        DrawingMarshaler.FromRectangleF(self_inst, arg_self);
     }
     catch (PyInterruptContextException) {
     }
@@ -135,6 +137,7 @@ public static void call_000_Intersect(ShlRectangleFObject* arg_self, ShlRectangl
         var self_inst = DrawingMarshaler.ToRectangleF(arg_self);
         self_inst.Intersect(
             DrawingMarshaler.ToRectangleF(arg_0));
+        DrawingMarshaler.FromRectangleF(self_inst, arg_self);
     }
     catch (PyInterruptContextException) {
     }
@@ -169,6 +172,7 @@ public static void call_000_Offset(ShlRectangleFObject* arg_self, ShlPointFObjec
         var self_inst = DrawingMarshaler.ToRectangleF(arg_self);
         self_inst.Offset(
             DrawingMarshaler.ToPointF(arg_0));
+        DrawingMarshaler.FromRectangleF(self_inst, arg_self);
     }
     catch (PyInterruptContextException) {
     }
@@ -184,6 +188,7 @@ public static void call_001_Offset(ShlRectangleFObject* arg_self, float arg_0, f
         var self_inst = DrawingMarshaler.ToRectangleF(arg_self);
         self_inst.Offset(
             arg_0,arg_1);
+        DrawingMarshaler.FromRectangleF(self_inst, arg_self);
     }
     catch (PyInterruptContextException) {
     }

@@ -76,6 +76,7 @@ public static void call_000_Inflate(ShlRectangleObject* arg_self, int arg_0, int
         var self_inst = DrawingMarshaler.ToRectangle(arg_self);
         self_inst.Inflate(
             arg_0,arg_1);
+        DrawingMarshaler.FromRectangle(self_inst, arg_self);
     }
     catch (PyInterruptContextException) {
     }
@@ -91,6 +92,7 @@ public static void call_001_Inflate(ShlRectangleObject* arg_self, ShlSizeObject*
         var self_inst = DrawingMarshaler.ToRectangle(arg_self);
         self_inst.Inflate(
             DrawingMarshaler.ToSize(arg_0));
+        DrawingMarshaler.FromRectangle(self_inst, arg_self);
     }
     catch (PyInterruptContextException) {
     }
@@ -127,6 +129,7 @@ public static void call_000_Intersect(ShlRectangleObject* arg_self, ShlRectangle
         var self_inst = DrawingMarshaler.ToRectangle(arg_self);
         self_inst.Intersect(
             DrawingMarshaler.ToRectangle(arg_0));
+        DrawingMarshaler.FromRectangle(self_inst, arg_self);
     }
     catch (PyInterruptContextException) {
     }
@@ -161,6 +164,7 @@ public static void call_000_Offset(ShlRectangleObject* arg_self, ShlPointObject*
         var self_inst = DrawingMarshaler.ToRectangle(arg_self);
         self_inst.Offset(
             DrawingMarshaler.ToPoint(arg_0));
+        DrawingMarshaler.FromRectangle(self_inst, arg_self);
     }
     catch (PyInterruptContextException) {
     }
@@ -176,6 +180,7 @@ public static void call_001_Offset(ShlRectangleObject* arg_self, int arg_0, int 
         var self_inst = DrawingMarshaler.ToRectangle(arg_self);
         self_inst.Offset(
             arg_0,arg_1);
+        DrawingMarshaler.FromRectangle(self_inst, arg_self);
     }
     catch (PyInterruptContextException) {
     }

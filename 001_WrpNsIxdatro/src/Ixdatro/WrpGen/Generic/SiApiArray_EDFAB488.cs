@@ -276,7 +276,7 @@ public static class SiApiArray_EDFAB488
             if (hasEnd == 0)
                 end = list.Length;
             else if (end < 0)
-                end += list.Length + 1;
+                end += list.Length;
             if (end > list.Length)
                 end = list.Length;
             if (start < end)

@@ -34,8 +34,7 @@ namespace Ixdatro.WrpGen.Generic
         }
 
         /// <summary>
-        /// Membership uses EqualityComparer&lt;byte[]&gt;.Default, which compares array references,
-        /// so an equal-content byte array that is a different instance is not found.
+        /// Membership compares the bytes by content, so an equal copy of a stored array is found.
         /// </summary>
         public static unsafe int SqContains(IntPtr listPtr, PyBytesArg* arg_0)
         {
@@ -45,7 +44,7 @@ namespace Ixdatro.WrpGen.Generic
                 var item = GenericMarshaler.ToBytes(arg_0);
                 for (int i = 0; i < mobj.Length; i++)
                 {
-                    if (EqualityComparer<byte[]>.Default.Equals(mobj[i], item))
+                    if (StructuralComparisons.StructuralEqualityComparer.Equals(mobj[i], item))
                         return (int)PyEnumBoolean.True;
                 }
                 return (int)PyEnumBoolean.False;
@@ -295,16 +294,19 @@ namespace Ixdatro.WrpGen.Generic
                 }
                 if (hasEnd == (int)PyEnumBoolean.False)
                     end = mobj.Length;
-                // A negative end adds Length + 1, not Length, so with Length 5 an end of -1
-                // becomes 5 and covers the last element.
+                // A negative end adds Length, so with Length 5 an end of -1 becomes 4 and leaves
+                // out the last element.
                 if (end < 0)
-                    end += mobj.Length + 1;
+                    end += mobj.Length;
                 if (end > mobj.Length)
                     end = mobj.Length;
                 // Returns the absolute index of the first match within [start, end), or -1 when
                 // the range is empty or nothing matches; a failure also returns -1.
                 if (start < end)
-                    return Array.IndexOf(mobj, GenericMarshaler.ToBytes(arg_0), start, end - start);
+                {
+                    var item = GenericMarshaler.ToBytes(arg_0);
+                    return Array.FindIndex(mobj, start, end - start, x => StructuralComparisons.StructuralEqualityComparer.Equals(x, item));
+                }
                 return -1;
             }
             catch (PyInterruptContextException)
@@ -319,7 +321,7 @@ namespace Ixdatro.WrpGen.Generic
         }
 
         /// <summary>
-        /// Counts reference-equal entries. Failure returns -1, which a caller must tell apart from
+        /// Counts entries with equal content. Failure returns -1, which a caller must tell apart from
         /// a valid count of 0.
         /// </summary>
         public static unsafe int CountOf(IntPtr listPtr, PyBytesArg* arg_0)
@@ -332,7 +334,7 @@ namespace Ixdatro.WrpGen.Generic
                 int count = 0;
                 for (int i = 0; i < mobj.Length; i++)
                 {
-                    if (EqualityComparer<byte[]>.Default.Equals(mobj[i], item))
+                    if (StructuralComparisons.StructuralEqualityComparer.Equals(mobj[i], item))
                         ++count;
                 }
                 return count;

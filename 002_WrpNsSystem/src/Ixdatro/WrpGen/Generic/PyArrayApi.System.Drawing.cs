@@ -347,7 +347,7 @@ namespace Ixdatro.WrpGen.Generic
 
         /// <summary>
         /// hasStart is ignored. A negative start wraps once and clamps to 0; a negative end gets
-        /// Length + 1 added, so -1 means the full length.
+        /// Length added, so -1 leaves out the last element.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
         {
@@ -364,7 +364,7 @@ namespace Ixdatro.WrpGen.Generic
                 if (hasEnd == (int)PyEnumBoolean.False)
                     end = mobj.Length;
                 if (end < 0)
-                    end += mobj.Length + 1;
+                    end += mobj.Length;
                 if (end > mobj.Length)
                     end = mobj.Length;
                 // Searches the half-open range [start, end) by reference equality and returns the

@@ -288,9 +288,9 @@ public static class SiApiArray_0B12C88A
                 end = arr.Length;
             if (end < 0)
             {
-                // A negative end gets Length+1 added. With length 5, end -1 becomes 5, so the last
-                // element stays inside the range.
-                end += arr.Length + 1;
+                // A negative end gets Length added. With length 5, end -1 becomes 4, so the last
+                // element is left out of the range.
+                end += arr.Length;
             }
             if (end > arr.Length)
                 end = arr.Length;

@@ -279,8 +279,8 @@ public static class SiApiArray_2A1D6ECF
                 end = arr.Length;
             if (end < 0)
             {
-                // A negative end gets Length+1 added. With length 4, end -1 becomes 4.
-                end += arr.Length + 1;
+                // A negative end gets Length added. With length 4, end -1 becomes 3.
+                end += arr.Length;
             }
             if (end > arr.Length)
                 end = arr.Length;

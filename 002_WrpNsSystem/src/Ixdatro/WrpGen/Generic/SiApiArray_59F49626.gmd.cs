@@ -302,8 +302,8 @@ namespace Ixdatro.WrpGen.Generic
                 }
 
                 if (hasEnd == 0) end = list.Length;
-                // A negative end gets length + 1 added, so -1 on length 5 gives 5, not 4.
-                if (end < 0) end += (list.Length + 1);
+                // A negative end gets length added, so -1 on length 5 gives 4.
+                if (end < 0) end += list.Length;
                 if (end > list.Length) end = list.Length;
 
                 // An empty or inverted range returns -1 without converting the argument, which is

@@ -278,7 +278,7 @@ namespace Ixdatro.WrpGen.Generic
 
         /// <summary>
         /// hasStart is ignored; a negative start wraps and is clamped at 0, and a negative end gets
-        /// length + 1 added.
+        /// length added.
         /// </summary>
         public static Int32 IndexBy(nint listPtr, Int32 hasStart, Int32 start, Int32 hasEnd, Int32 end, nint arg_0)
         {
@@ -294,7 +294,7 @@ namespace Ixdatro.WrpGen.Generic
                 }
 
                 if (hasEnd == 0) end = list.Length;
-                if (end < 0) end += (list.Length + 1);
+                if (end < 0) end += list.Length;
                 if (end > list.Length) end = list.Length;
 
                 // An empty range returns -1, the same value as not found; matches are found with

@@ -295,9 +295,8 @@ namespace Ixdatro.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // This adds Length + 1, so end -1 on length 5 gives 5, which is the full
-                    // length, not 4.
-                    end = end + indexTarget.Length + 1;
+                    // This adds Length, so end -1 on length 5 gives 4, not the full length.
+                    end = end + indexTarget.Length;
                 }
                 if (end > indexTarget.Length)
                 {

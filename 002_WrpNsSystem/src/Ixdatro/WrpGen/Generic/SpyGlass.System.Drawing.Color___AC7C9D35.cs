@@ -404,8 +404,8 @@ namespace Ixdatro.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // With length 4, end -1 becomes 4 because of the extra +1.
-                    end += list.Length + 1;
+                    // With length 4, end -1 becomes 3.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

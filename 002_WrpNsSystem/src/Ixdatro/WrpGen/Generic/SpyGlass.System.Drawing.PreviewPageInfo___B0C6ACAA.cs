@@ -342,9 +342,8 @@ namespace Ixdatro.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by length + 1, so with length 5, end -1 becomes 5.
-                    // This differs from start, which is shifted by length alone.
-                    end += list.Length + 1;
+                    // A negative end is shifted by length, so with length 5, end -1 becomes 4.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

@@ -361,9 +361,9 @@ namespace Ixdatro.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end is shifted by Length+1, not by Length, so -1 on a 5-element
-					// array gives 5 and the last element is still searched.
-					end += lst.Length + 1;
+					// A negative end is shifted by Length, so -1 on a 5-element array gives 4 and
+					// the last element is not searched.
+					end += lst.Length;
 				}
 				if (end > lst.Length)
 				{
@@ -774,7 +774,7 @@ namespace Ixdatro.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += lst.Length + 1;
+					end += lst.Length;
 				}
 				if (end > lst.Length)
 				{

@@ -380,9 +380,9 @@ public static unsafe partial class SiApiArray_CBE911FC
 
                 if (end < 0)
                 {
-                    // A negative end has the length plus 1 added: with length 5, end -1 becomes 5,
-                    // so the last element stays in range.
-                    end += list.Length + 1;
+                    // A negative end has the length added: with length 5, end -1 becomes 4,
+                    // so the last element is out of range.
+                    end += list.Length;
                 }
 
                 if (end > list.Length)

@@ -553,8 +553,8 @@ namespace Ixdatro.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Length + 1. With length 5, end -1 becomes 5.
-                    end += l.Length + 1;
+                    // A negative end is shifted by Length. With length 5, end -1 becomes 4.
+                    end += l.Length;
                 }
                 // An end past the array is clamped so that IndexOf never gets a count beyond
                 // Length.

@@ -37,16 +37,17 @@ internal static class PictureWriter
         var pages = NonEmpty(slides);
         for (int i = 0; i < pages.Count; i++)
         {
-            using var bitmap = Render(pages[i], size, dpi);
             var path = PicturePath(output, i + 1, pages.Count);
-            if (!format.Equals(ImageFormat.Tiff))
-                bitmap.Save(path, format);
-            else
+            if (format.Equals(ImageFormat.Tiff))
             {
                 // libgdiplus drops the resolution when it saves a TIFF.
-                var tiff = new MemoryStream();
-                TiffWriter.Write([bitmap], tiff);
-                File.WriteAllBytes(path, tiff.ToArray());
+                using var file = File.Create(path);
+                WriteMultiPageTiff([pages[i]], file, size, dpi);
+            }
+            else
+            {
+                using var bitmap = Render(pages[i], size, dpi);
+                bitmap.Save(path, format);
             }
         }
     }

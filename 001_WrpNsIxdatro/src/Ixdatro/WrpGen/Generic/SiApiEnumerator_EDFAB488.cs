@@ -93,8 +93,22 @@ public static class SiApiEnumerator_EDFAB488
         }
     }
 
-    public static unsafe int btp_IsAssignable( VariantArg* arg_0 ) =>
-        GenericMarshaler.ToVarNotNullInstance( arg_0 ) is IEnumerator<SlideText> ? 1 : 0;
+    public static unsafe int btp_IsAssignable( VariantArg* arg_0 )
+    {
+        try
+        {
+            return GenericMarshaler.ToVarNotNullInstance( arg_0 ) is IEnumerator<SlideText> ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException( e );
+            return -1;
+        }
+    }
 
     public static unsafe int btp_TypeOf( void** argOut_0 )
     {

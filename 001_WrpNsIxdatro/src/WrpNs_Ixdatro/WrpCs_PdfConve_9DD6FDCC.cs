@@ -520,12 +520,24 @@ public static class WrpCs_PdfConve_9DD6FDCC
     }
 
     /// <summary>
-    /// Not wrapped in try/catch, so marshaler errors reach the caller unreported.
+    /// Marshaler errors are reported and -1 is returned, as in btp_CastAs.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        object var_1 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return var_1 is Ixdatro.PdfConverterOptions ? 1 : 0;
+        try
+        {
+            object var_1 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return var_1 is Ixdatro.PdfConverterOptions ? 1 : 0;
+        }
+        catch (PyInterruptContextException ex)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -110,11 +110,10 @@ public static class WrpCs_Bitmap_DB30973A /*_Type_*/
   public static unsafe Int32 btp_CastAs(nint arg_0, void** argOut_1) { try { if (GenericMarshaler.ToNotNullInstance(arg_0) as System.Drawing.Bitmap is {} typedR_) { *argOut_1 = GenericMarshaler.FromObjInstance(typedR_).ToPointer(); return 1; } return 0; } catch (PyInterruptContextException) { return -1; } catch (Exception x) { ExchangeHost.ReportException(x); return -1; } }
 
   /// <summary>
-  /// This is the only stub here without try/catch. Any exception from ToNotNullInstance crosses the
-  /// UnmanagedCallersOnly boundary instead of being reported, and that ends the process.
+  /// Any exception from ToNotNullInstance is reported to the host, and the result is then -1.
   /// </summary>
   [UnmanagedCallersOnly(EntryPoint="WrpIp_System_Drawing_Bitmap_btp_IsAssignable")]/*ImportStub*/
-  public static Int32 btp_IsAssignable(nint arg_0) { return (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Bitmap) ? 1 : 0; }
+  public static Int32 btp_IsAssignable(nint arg_0) { try { return (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Bitmap) ? 1 : 0; } catch (PyInterruptContextException) { return -1; } catch (Exception x) { ExchangeHost.ReportException(x); return -1; } }
 
   /// <summary>
   /// A hard cast, unlike CastAs. A non-Bitmap throws InvalidCastException, which is reported, and

@@ -100,16 +100,26 @@ public static unsafe int btp_CastAs(
 }
 
 /// <summary>
-/// This method has no try block, so any exception from the marshaler reaches the caller unreported.
+/// Returns 1 when the value is a Brush, 0 when it is not, and -1 after an error.
 /// </summary>
 public static int btp_IsAssignable(
   nint
   arg_0)
 {
+  try
   {
     return GenericMarshaler.ToNotNullInstance(arg_0)
       is Brush
       ? 1 : 0;
+  }
+  catch (PyInterruptContextException)
+  {
+    return -1;
+  }
+  catch (Exception ex)
+  {
+    ExchangeHost.ReportException(ex);
+    return -1;
   }
 }
 

@@ -1907,10 +1907,17 @@ public static class WrpCs_Color_ADFCB9C9 {
     // btp_IsAssignable
     
     public static int btp_IsAssignable(nint arg_0) {
-        // There is no try block here, so anything ToNotNullInstance throws is not passed to
-        // ExchangeHost. The result is 1 only when the instance is a Color.
-        return GenericMarshaler.ToNotNullInstance( arg_0 ) is System.Drawing.Color
-            ? 1 : 0;
+        // Anything ToNotNullInstance throws is reported like the other entry points, and the
+        // result is then -1. The result is 1 only when the instance is a Color.
+        try {
+            return GenericMarshaler.ToNotNullInstance( arg_0 ) is System.Drawing.Color
+                ? 1 : 0;
+        } catch(PyInterruptContextException) {
+            return -1;
+        } catch(Exception ex) {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     
     // btp_ReInterpretObj

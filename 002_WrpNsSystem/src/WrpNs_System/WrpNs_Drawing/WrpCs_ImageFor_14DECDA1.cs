@@ -72,8 +72,15 @@ namespace WrpNs_System.WrpNs_Drawing
 		}
 		public unsafe static int btp_IsAssignable (IntPtr arg_0)
 		{
-			// Exceptions from unpacking are not caught and so are not reported to the host.
-			return GenericMarshaler.ToNotNullInstance (arg_0) is ImageFormatConverter inst ? 1 : 0;
+			// Exceptions from unpacking are reported to the host and return -1.
+			try {
+				return GenericMarshaler.ToNotNullInstance (arg_0) is ImageFormatConverter inst ? 1 : 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception ex) {
+				ExchangeHost.ReportException (ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This is a hard cast, so a value of the wrong type is reported and returns 0 and not -1.

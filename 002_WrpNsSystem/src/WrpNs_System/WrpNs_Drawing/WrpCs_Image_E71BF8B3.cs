@@ -874,9 +874,20 @@ public static unsafe class WrpCs_Image_E71BF8B3
     //custom btp_IsAssignable(): global::WrpNs_System.WrpIns_Drawing.Image
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // There is no try block. An exception from ToNotNullInstance reaches the caller directly
-        // instead of going to ReportException.
-        return (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Image) ? (1) : (0);
+        // An exception from ToNotNullInstance goes to ReportException and then yields -1.
+        try
+        {
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Image) ? (1) : (0);
+        }
+        catch(PyInterruptContextException _)
+        {
+            return -1;
+        }
+        catch(Exception wrp__e)
+        {
+            ExchangeHost.ReportException(wrp__e);
+            return -1;
+        }
     }
     //custom btp_ReInterpretObj(): global::WrpNs_System.WrpIns_Drawing.Image
     public static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -720,13 +720,20 @@ namespace WrpNs_System.WrpNs_Drawing {
         }
         ///<summary>Checks whether a type can be cast (not type checked unless it is a value type) into this type and returns the result.</summary>
         public static int btp_IsAssignable(nint arg_0) {
-            // This method has no try/catch, unlike every other entry point here, so an exception
-            // from ToNotNullInstance is not reported through ExchangeHost and propagates to the
-            // caller.
-            var obj1 = GenericMarshaler.ToNotNullInstance(arg_0);
-            // Returns 1 for a Pen or a subclass and 0 for any other object, matching the test used
-            // by btp_CastAs.
-            return obj1 is global::System.Drawing.Pen ? 1 : 0;
+            // Like every other entry point here, an exception from ToNotNullInstance is reported
+            // through ExchangeHost and -1 is returned.
+            try {
+                var obj1 = GenericMarshaler.ToNotNullInstance(arg_0);
+                // Returns 1 for a Pen or a subclass and 0 for any other object, matching the test used
+                // by btp_CastAs.
+                return obj1 is global::System.Drawing.Pen ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (global::System.Exception TError) {
+                ExchangeHost.ReportException(TError);
+                return -1;
+            } finally {
+            }
         }
         ///<summary>If "arg_0" is not null: Casts "arg_0" to this type and sets "argOut_1" to a new reference.<para />
         ///Don't use the normal cast instruction for this conversion when the variable of the given type may be null, use this function instead when null is ok.</summary>

@@ -160,13 +160,17 @@ public static class WrpCs_PointF_2A1D6ECF
     }
 
     /// <summary>
-    /// There is no handler here, so any exception from resolving arg_0 leaves this method
-    /// unhandled.
+    /// An exception from resolving arg_0 is reported, and the method then returns -1.
     /// </summary>
     public static int/*bool*/ btp_IsAssignable(IntPtr arg_0)
     {
-        var obj = ToNotNullInstance(arg_0);
-        return obj is System.Drawing.PointF ? 1 : 0;
+        try
+        {
+            var obj = ToNotNullInstance(arg_0);
+            return obj is System.Drawing.PointF ? 1 : 0;
+        }
+        catch (PyInterruptContextException) { return -1; }
+        catch (Exception ex) { ReportException(ex); return -1; }
     }
 
     /// <summary>

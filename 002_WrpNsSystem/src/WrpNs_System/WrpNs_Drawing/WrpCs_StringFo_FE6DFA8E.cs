@@ -699,13 +699,25 @@ public static class WrpCs_StringFo_FE6DFA8E
     }
 
     /// <summary>
-    /// Has no try block, so resolution errors are not reported to the host.
+    /// Resolution errors are reported to the host and return -1.
     /// </summary>
     [UnmanagedCallersOnly]
     public static int btp_IsAssignable(nint arg_0)
     {
-        var xarg_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return xarg_0 is StringFormat ? 1 : 0;
+        try
+        {
+            var xarg_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return xarg_0 is StringFormat ? 1 : 0;
+        }
+        catch (PyInterruptContextException ex)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -85,13 +85,25 @@ public static class WrpCs_StringTr_DAFE7E6B
     }
 
     /// <summary>
-    /// Has no exception guard, unlike the other entry points in this class.
+    /// Returns 1 when assignable, 0 when not, and -1 after an exception.
     /// </summary>
     [UnmanagedCallersOnly]
     public static int btp_IsAssignable(nint arg_0)
     {
-        var xarg_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return xarg_0 is StringTrimming ? 1 : 0;
+        try
+        {
+            var xarg_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return xarg_0 is StringTrimming ? 1 : 0;
+        }
+        catch (PyInterruptContextException ex)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

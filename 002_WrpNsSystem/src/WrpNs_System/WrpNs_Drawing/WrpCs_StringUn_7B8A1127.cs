@@ -85,13 +85,25 @@ public static class WrpCs_StringUn_7B8A1127
     }
 
     /// <summary>
-    /// Has no exception guard, so an error while resolving the handle is not reported to the host.
+    /// An error while resolving the handle is reported to the host and returns -1.
     /// </summary>
     [UnmanagedCallersOnly]
     public static int btp_IsAssignable(nint arg_0)
     {
-        var xarg_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return xarg_0 is StringUnit ? 1 : 0;
+        try
+        {
+            var xarg_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return xarg_0 is StringUnit ? 1 : 0;
+        }
+        catch (PyInterruptContextException ex)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -567,7 +567,19 @@ namespace WrpNs_System.WrpNs_Drawing
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvCdecl) })]
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.TextureBrush ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.TextureBrush ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception xx_E)
+            {
+                ExchangeHost.ReportException(xx_E);
+                return -1;
+            }
         }
         
         /// <summary>

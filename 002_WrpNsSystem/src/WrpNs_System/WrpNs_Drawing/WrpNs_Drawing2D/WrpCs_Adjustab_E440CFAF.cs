@@ -282,13 +282,25 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         /// <summary>
-        /// Has no exception guard, unlike the neighbouring methods.
+        /// Has an exception guard, like the neighbouring methods.
         /// </summary>
         public static int
         btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            object objDst = WrpGen_Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            return objDst is global::System.Drawing.Drawing2D.AdjustableArrowCap ? +1 : 0;
+            try
+            {
+                object objDst = WrpGen_Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                return objDst is global::System.Drawing.Drawing2D.AdjustableArrowCap ? +1 : 0;
+            }
+            catch (WrpGen_Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception exc)
+            {
+                WrpGen_Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int

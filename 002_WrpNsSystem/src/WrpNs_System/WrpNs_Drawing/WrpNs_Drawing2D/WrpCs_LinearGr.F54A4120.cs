@@ -1609,15 +1609,25 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         /// <summary>
-        /// No try/catch here. Any exception from ToNotNullInstance escapes to the native caller
-        /// unreported.
+        /// Returns 1 if the handle is a LinearGradientBrush, or 0 otherwise. An exception from
+        /// ToNotNullInstance is reported and -1 is returned.
         /// </summary>
         public unsafe static int btp_IsAssignable(nint arg_0)
         {
             #region prepare argument(s)
             object? obj_arg0;
+            try
             {
                 obj_arg0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex /* <- Input */);
+                return -1;
             }
             #endregion
             #region actual invocation

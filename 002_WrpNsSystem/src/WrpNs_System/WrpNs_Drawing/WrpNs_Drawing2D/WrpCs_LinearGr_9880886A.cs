@@ -33,8 +33,10 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_IsAssignable")]
         public static FUNC_WRPID btp_IsAssignable(nint arg_0)
         {
-            // With no try block here, an exception from the lookup is not caught or reported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.LinearGradientMode ? 1 : 0;
+            // An exception from the lookup is reported and the method returns -1.
+            try { return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.LinearGradientMode ? 1 : 0; }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_ReInterpretObj")]

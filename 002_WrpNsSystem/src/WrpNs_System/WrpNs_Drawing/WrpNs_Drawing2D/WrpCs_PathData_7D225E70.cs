@@ -108,12 +108,19 @@ public static class WrpCs_PathData_7D225E70 {
         }
     }
     /// <summary>
-    /// Has no try block, so an exception from the marshaler is not caught or reported here.
+    /// Returns 1 when the instance is a PathData, 0 when it is not, and -1 when an error was raised.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Drawing2D.PathData) { return 1; }
+        try {
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Drawing2D.PathData) { return 1; }
 
-        return 0;
+            return 0;
+        } catch( PyInterruptContextException e) {
+            return -1;
+        } catch( Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -712,15 +712,23 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
         }
 
         /// <summary>
-        /// This member has no try block, so an exception from ToNotNullInstance leaves it and is
-        /// not reported to the host. It returns 1 only when the object is an ImageAttributes,
-        /// including derived types.
+        /// An exception from ToNotNullInstance is reported to the host, and the result is -1. It
+        /// returns 1 only when the object is an ImageAttributes, including derived types.
         /// </summary>
         public static System.Int32 btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Imaging.ImageAttributes)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Imaging.ImageAttributes)
+                {
+                    return 1;
+                }
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception _e_)
+            {
+                ExchangeHost.ReportException(_e_);
+                return -1;
             }
 
             return 0;

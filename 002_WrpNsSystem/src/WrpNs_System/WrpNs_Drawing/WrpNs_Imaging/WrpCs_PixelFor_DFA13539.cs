@@ -78,14 +78,26 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
         }
 
         /// <summary>
-        /// This method has no try block, so anything thrown while resolving the handle reaches the
-        /// caller unhandled.
+        /// Anything thrown while resolving the handle is handed to the host and the call
+        /// returns -1.
         /// </summary>
         public static int
         btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            object objDst = WrpGen_Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            return objDst is global::System.Drawing.Imaging.PixelFormat ? +1 : 0;
+            try
+            {
+                object objDst = WrpGen_Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                return objDst is global::System.Drawing.Imaging.PixelFormat ? +1 : 0;
+            }
+            catch (WrpGen_Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception exc)
+            {
+                WrpGen_Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int

@@ -264,10 +264,22 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Printing
 		
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			// This method has no try block. Anything thrown while resolving the handle is not
-			// routed through ExchangeHost.
-			if (GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.Margins) { return 1; }
-			return 0;
+			// Anything thrown while resolving the handle is reported through ExchangeHost and
+			// the method returns -1.
+			try
+			{
+				if (GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.Margins) { return 1; }
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 		public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

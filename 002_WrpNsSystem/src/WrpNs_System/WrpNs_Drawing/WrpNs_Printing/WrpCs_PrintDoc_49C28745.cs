@@ -414,10 +414,21 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Printing
         */
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Runs with no exception handler, so any exception from the conversion propagates out
-            // of this entry point.
-            PrintDocument castAsObj = GenericMarshaler.ToNotNullInstance(arg_0) as PrintDocument;
-            return castAsObj is not null ? 1 : 0;
+            // Any exception from the conversion is caught and reported, giving -1.
+            try
+            {
+                PrintDocument castAsObj = GenericMarshaler.ToNotNullInstance(arg_0) as PrintDocument;
+                return castAsObj is not null ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /**@py:Wrpmethod

@@ -106,9 +106,24 @@ public static unsafe class SiApiEnumerator_CBE911FC
     }
 
     /// <summary>
-    /// No try/catch: a failure to resolve the variant leaves this method instead of being reported.
+    /// A failure to resolve the variant is reported and returns -1.
     /// </summary>
-    public static int btp_IsAssignable(VariantArg* arg_0) => GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<string> ? 1 : 0;
+    public static int btp_IsAssignable(VariantArg* arg_0)
+    {
+        try
+        {
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<string> ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
+    }
 
     public static int btp_TypeOf(void** argOut_0)
     {

@@ -2117,14 +2117,25 @@ namespace WrpNs_Ixdatro.WrpNs_PyReflection
         }
 
         /// <summary>
-        /// Unlike the other exports this has no try block, so an exception from ToNotNullInstance,
-        /// such as one for a null handle, propagates straight to the native caller instead of being
-        /// reported to the host.
+        /// Like btp_CastAs, an exception from ToNotNullInstance, such as one for a null handle, is
+        /// reported to the host and surfaces as -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var refInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-            return refInstance is Type ? 1 : 0;
+            try
+            {
+                var refInstance = GenericMarshaler.ToNotNullInstance(arg_0);
+                return refInstance is Type ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -314,9 +314,19 @@ public static class WrpCs_HtmlConv_4A3A5C31
     // source: 'Ixdatro::WrpGen.Interop.IPyBridgedType#IsAssignable'
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // This has no try/catch, so an exception from the conversion or the type test is not
-        // reported to the host and crosses the boundary.
-        return GenericMarshaler.ToNotNullInstance(arg_0) is Ixdatro.HtmlConverterOptions ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is Ixdatro.HtmlConverterOptions ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     // source: 'Ixdatro::WrpGen.Interop.IPyBridgedType#ReInterpretObj'
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
@@ -548,9 +558,19 @@ public static class WrpCs_ImageCon_10AD587E
     // source: 'Ixdatro::WrpGen.Interop.IPyBridgedType#IsAssignable'
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // This has no exception handler, unlike its neighbours, so a conversion failure is not
-        // reported to the host here.
-        return GenericMarshaler.ToNotNullInstance(arg_0) is Ixdatro.ImageConverterOptions ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is Ixdatro.ImageConverterOptions ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     // source: 'Ixdatro::WrpGen.Interop.IPyBridgedType#ReInterpretObj'
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
@@ -651,7 +671,19 @@ public static class WrpCs_ImagePix_235A88BA
     // source: 'Ixdatro::WrpGen.Interop.IPyBridgedType#IsAssignable'
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is Ixdatro.ImagePixelFormat ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is Ixdatro.ImagePixelFormat ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     // source: 'Ixdatro::WrpGen.Interop.IPyBridgedType#ReInterpretObj'
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
@@ -1059,9 +1091,19 @@ public static class WrpCs_NotesCom_097022D6
     // source: 'Ixdatro::WrpGen.Interop.IPyBridgedType#IsAssignable'
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // This has no try/catch, so exceptions from the conversion propagate to the host instead
-        // of being reported.
-        return GenericMarshaler.ToNotNullInstance(arg_0) is Ixdatro.NotesCommentsViewOptions ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is Ixdatro.NotesCommentsViewOptions ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     // source: 'Ixdatro::WrpGen.Interop.IPyBridgedType#ReInterpretObj'
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

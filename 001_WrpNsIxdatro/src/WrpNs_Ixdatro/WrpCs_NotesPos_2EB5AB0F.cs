@@ -73,14 +73,22 @@ public static class WrpCs_NotesPos_2EB5AB0F
         }
     }
 
-    /// <summary>
-    /// Has no try/catch, so an exception from the marshaler reaches the caller without being
-    /// reported.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        object var_1 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return var_1 is Ixdatro.NotesPositions ? 1 : 0;
+        try
+        {
+            object var_1 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return var_1 is Ixdatro.NotesPositions ? 1 : 0;
+        }
+        catch (PyInterruptContextException ex)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

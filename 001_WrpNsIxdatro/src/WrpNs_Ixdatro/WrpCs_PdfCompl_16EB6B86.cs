@@ -72,13 +72,22 @@ public static class WrpCs_PdfCompl_16EB6B86
         }
     }
 
-    /// <summary>
-    /// Any exception from the marshaler escapes, because this method has no try/catch.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        object var_1 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return var_1 is Ixdatro.PdfComplianceLevel ? 1 : 0;
+        try
+        {
+            object var_1 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return var_1 is Ixdatro.PdfComplianceLevel ? 1 : 0;
+        }
+        catch (PyInterruptContextException ex)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -70,13 +70,22 @@ public static class WrpCs_Pictures_D8E285AC
         }
     }
 
-    /// <summary>
-    /// No exception handling, so marshaler errors propagate to the caller.
-    /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        object var_1 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return var_1 is Ixdatro.PicturesCompressionLevel ? 1 : 0;
+        try
+        {
+            object var_1 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return var_1 is Ixdatro.PicturesCompressionLevel ? 1 : 0;
+        }
+        catch (PyInterruptContextException ex)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

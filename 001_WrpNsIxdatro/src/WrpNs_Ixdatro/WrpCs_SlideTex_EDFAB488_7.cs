@@ -6,13 +6,22 @@ namespace WrpNs_Ixdatro
 
     public static unsafe partial class WrpCs_SlideTex_EDFAB488
     {
-        /// <summary>
-        /// This method has no try block, so exceptions from ToNotNullInstance propagate out of it.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            object objinstance = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (objinstance is SlideText) ? 1 : 0;
+            try
+            {
+                object objinstance = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (objinstance is SlideText) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 }

@@ -72,14 +72,22 @@ namespace WrpNs_Ixdatro
             }
         }
 
-        /// <summary>
-        /// This method has no try block, so an exception from ToNotNullInstance, such as on a null
-        /// handle, leaves the method unhandled.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            object objinstance = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (objinstance is SlidesViewOptions) ? 1 : 0;
+            try
+            {
+                object objinstance = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (objinstance is SlidesViewOptions) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 }

@@ -163,7 +163,19 @@ namespace WrpNs_Ixdatro
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) } )]  // WrpGen.Interop.Nstd.WrappedTypeIsAssignableDecl
     public static int btp_IsAssignable(nint arg_0)
     {
-      return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.ConverterOptions) ? 1 : 0;
+      try
+      {
+        return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.ConverterOptions) ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception exc)
+      {
+        ExchangeHost.ReportException(exc);
+        return -1;
+      }
     }
 
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) } )]  // WrpGen.Interop.Nstd.WrappedTypeReInterpretObjDecl
@@ -262,7 +274,19 @@ namespace WrpNs_Ixdatro
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) } )]  // WrpGen.Interop.Nstd.WrappedTypeIsAssignableDecl
     public static int btp_IsAssignable(nint arg_0)
     {
-      return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.ConvertFormat) ? 1 : 0;
+      try
+      {
+        return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.ConvertFormat) ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception exc)
+      {
+        ExchangeHost.ReportException(exc);
+        return -1;
+      }
     }
 
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) } )]  // WrpGen.Interop.Nstd.WrappedTypeReInterpretObjDecl
@@ -399,7 +423,19 @@ namespace WrpNs_Ixdatro
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) } )]  // WrpGen.Interop.Nstd.WrappedTypeIsAssignableDecl
     public static int btp_IsAssignable(nint arg_0)
     {
-      return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.HandoutViewType) ? 1 : 0;
+      try
+      {
+        return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.HandoutViewType) ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception exc)
+      {
+        ExchangeHost.ReportException(exc);
+        return -1;
+      }
     }
 
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) } )]  // WrpGen.Interop.Nstd.WrappedTypeReInterpretObjDecl
@@ -696,7 +732,19 @@ namespace WrpNs_Ixdatro
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) } )]  // WrpGen.Interop.Nstd.WrappedTypeIsAssignableDecl
     public static int btp_IsAssignable(nint arg_0)
     {
-      return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.HandoutViewOptions) ? 1 : 0;
+      try
+      {
+        return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.HandoutViewOptions) ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception exc)
+      {
+        ExchangeHost.ReportException(exc);
+        return -1;
+      }
     }
 
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) } )]  // WrpGen.Interop.Nstd.WrappedTypeReInterpretObjDecl
@@ -795,7 +843,19 @@ namespace WrpNs_Ixdatro
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) } )]  // WrpGen.Interop.Nstd.WrappedTypeIsAssignableDecl
     public static int btp_IsAssignable(nint arg_0)
     {
-      return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.BlackWhiteConversionMode) ? 1 : 0;
+      try
+      {
+        return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.BlackWhiteConversionMode) ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception exc)
+      {
+        ExchangeHost.ReportException(exc);
+        return -1;
+      }
     }
 
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) } )]  // WrpGen.Interop.Nstd.WrappedTypeReInterpretObjDecl
@@ -932,7 +992,19 @@ namespace WrpNs_Ixdatro
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) } )]  // WrpGen.Interop.Nstd.WrappedTypeIsAssignableDecl
     public static int btp_IsAssignable(nint arg_0)
     {
-      return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.CommentsPositions) ? 1 : 0;
+      try
+      {
+        return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.CommentsPositions) ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception exc)
+      {
+        ExchangeHost.ReportException(exc);
+        return -1;
+      }
     }
 
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) } )]  // WrpGen.Interop.Nstd.WrappedTypeReInterpretObjDecl

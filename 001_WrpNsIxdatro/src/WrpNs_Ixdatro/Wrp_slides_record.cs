@@ -298,15 +298,18 @@ namespace WrpNs_Ixdatro
             }
             return 0;
         }
-        /// <summary>
-        /// There is no try/catch. An exception from ToNotNullInstance leaves this method instead of
-        /// being reported, unlike every other entry point in this class.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            bool __wrp_ret;
-            // The result is 1 for this type or a subclass, otherwise 0.
-            __wrp_ret = (global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.SvgConverterOptions) ? true : false;
-            return __wrp_ret ? 1 : 0;
+            try {
+                bool __wrp_ret;
+                // The result is 1 for this type or a subclass, otherwise 0.
+                __wrp_ret = (global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.SvgConverterOptions) ? true : false;
+                return __wrp_ret ? 1 : 0;
+            } catch(global::Ixdatro.WrpGen.Interop.PyInterruptContextException __wrp_context_ex) {
+                return -1;
+            } catch(global::System.Exception __wrp_ex_531) {
+                global::Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(__wrp_ex_531);
+                return -1;
+            }
         }
         /// <summary>
         /// This is an unconditional cast: a wrong type throws InvalidCastException and is reported.
@@ -378,13 +381,17 @@ namespace WrpNs_Ixdatro
             }
             return 0;
         }
-        /// <summary>
-        /// No try/catch here either, so exceptions are not reported from this method.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            bool __wrp_ret;
-            __wrp_ret = (global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.TextExtractionMode) ? true : false;
-            return __wrp_ret ? 1 : 0;
+            try {
+                bool __wrp_ret;
+                __wrp_ret = (global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.TextExtractionMode) ? true : false;
+                return __wrp_ret ? 1 : 0;
+            } catch(global::Ixdatro.WrpGen.Interop.PyInterruptContextException __wrp_context_ex) {
+                return -1;
+            } catch(global::System.Exception __wrp_ex_535) {
+                global::Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(__wrp_ex_535);
+                return -1;
+            }
         }
         /// <summary>
         /// This unboxing cast throws for any box that is not exactly TextExtractionMode, even one
@@ -477,9 +484,16 @@ namespace WrpNs_Ixdatro
             return 0;
         }
         public static int btp_IsAssignable(nint arg_0) {
-            bool __wrp_ret;
-            __wrp_ret = (global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.TiffCompressionTypes) ? true : false;
-            return __wrp_ret ? 1 : 0;
+            try {
+                bool __wrp_ret;
+                __wrp_ret = (global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.TiffCompressionTypes) ? true : false;
+                return __wrp_ret ? 1 : 0;
+            } catch(global::Ixdatro.WrpGen.Interop.PyInterruptContextException __wrp_context_ex) {
+                return -1;
+            } catch(global::System.Exception __wrp_ex_541) {
+                global::Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(__wrp_ex_541);
+                return -1;
+            }
         }
         /// <summary>
         /// Unboxing requires exactly TiffCompressionTypes. A mismatch is reported and returns 0.
@@ -778,13 +792,17 @@ namespace WrpNs_Ixdatro
             }
             return 0;
         }
-        /// <summary>
-        /// Not wrapped in try/catch, so an exception here propagates and is not reported.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            bool __wrp_ret;
-            __wrp_ret = (global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.TiffConverterOptions) ? true : false;
-            return __wrp_ret ? 1 : 0;
+            try {
+                bool __wrp_ret;
+                __wrp_ret = (global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Ixdatro.TiffConverterOptions) ? true : false;
+                return __wrp_ret ? 1 : 0;
+            } catch(global::Ixdatro.WrpGen.Interop.PyInterruptContextException __wrp_context_ex) {
+                return -1;
+            } catch(global::System.Exception __wrp_ex_564) {
+                global::Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(__wrp_ex_564);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong type throws and is reported, and 0 is returned on failure, not -1.

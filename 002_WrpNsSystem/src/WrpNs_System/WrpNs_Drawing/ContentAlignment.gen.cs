@@ -74,12 +74,22 @@ namespace WrpNs_System.WrpNs_Drawing
             }
         }
 
-        /// <summary>
-        /// Unlike the other methods, this has no try block. An exception from ToNotNullInstance
-        /// reaches the caller directly.
-        /// </summary>
-        public static int btp_IsAssignable(nint arg_0) =>
-            GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.ContentAlignment ? 1 : 0;
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.ContentAlignment ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// An unchecked cast: a wrong type throws, is reported, and returns 0. Here 0 means

@@ -70,11 +70,22 @@ namespace WrpNs_System.WrpNs_Drawing
             }
         }
 
-        /// <summary>
-        /// No try block, so exceptions from handle resolution propagate to the caller.
-        /// </summary>
-        public static int btp_IsAssignable(nint arg_0) =>
-            GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.CopyPixelOperation ? 1 : 0;
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.CopyPixelOperation ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// The cast throws when the object is not this enum. It is reported and 0 is returned, so 0

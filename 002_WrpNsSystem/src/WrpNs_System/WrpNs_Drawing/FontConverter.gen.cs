@@ -94,11 +94,22 @@ namespace WrpNs_System.WrpNs_Drawing
             }
         }
 
-        /// <summary>
-        /// No try block: exceptions from resolving the handle reach the caller.
-        /// </summary>
-        public static int btp_IsAssignable(nint arg_0) =>
-            GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.FontConverter ? 1 : 0;
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.FontConverter ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// A hard cast. A wrong type throws and returns 0. A null object passes the cast and is

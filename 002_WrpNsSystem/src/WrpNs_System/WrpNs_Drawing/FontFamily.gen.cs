@@ -381,11 +381,22 @@ namespace WrpNs_System.WrpNs_Drawing
             }
         }
 
-        /// <summary>
-        /// No try block, so resolution exceptions propagate.
-        /// </summary>
-        public static int btp_IsAssignable(nint arg_0) =>
-            GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.FontFamily ? 1 : 0;
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.FontFamily ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// A wrong type makes the cast throw, which returns 0. Null passes the cast and yields a

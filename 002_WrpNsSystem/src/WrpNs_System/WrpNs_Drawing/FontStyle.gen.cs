@@ -69,11 +69,22 @@ namespace WrpNs_System.WrpNs_Drawing
             }
         }
 
-        /// <summary>
-        /// No try block: resolution exceptions propagate to the caller.
-        /// </summary>
-        public static int btp_IsAssignable(nint arg_0) =>
-            GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.FontStyle ? 1 : 0;
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.FontStyle ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// A wrong object type throws, is reported, and returns 0, so 0 means failure.

@@ -68,7 +68,7 @@ public static unsafe int btp_CastAs (nint arg_0, void** argOut_1)
 /// otherwise, <c>0</c>.
 /// </returns>
 public static int btp_IsAssignable (nint arg_0)
-  { return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.FontConverter.FontUnitConverter? 1 : 0; }
+  { try { return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.FontConverter.FontUnitConverter? 1 : 0; } catch(PyInterruptContextException) { return -1; } catch(Exception ex)                { ExchangeHost.ReportException(ex);  return -1; } }
 
 
 /// <summary>
@@ -404,7 +404,7 @@ public static unsafe int btp_CastAs (nint arg_0, void** argOut_1)
 /// Tells in terms of runtime checks, whether <c>object (System.Drawing.Font)arg_0</c> is a valid expression.
 /// </summary>
 public static int btp_IsAssignable (nint arg_0)
-  { return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Font? 1 : 0; }
+  { try { return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Font? 1 : 0; } catch(PyInterruptContextException) { return -1; } catch(Exception ex)                { ExchangeHost.ReportException(ex);  return -1; } }
 
 /// <summary>
 /// Attempts a "re-interpret cast" to a <c>System.Drawing.Font</c>.
@@ -478,7 +478,7 @@ public static unsafe int btp_CastAs (nint arg_0, Int32* argOut_1)
 /// otherwise, <c>0</c>.
 /// </returns>
 public static int btp_IsAssignable (nint arg_0)
-  { return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.GraphicsUnit? 1 : 0; }
+  { try { return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.GraphicsUnit? 1 : 0; } catch(PyInterruptContextException) { return -1; } catch(Exception ex)                { ExchangeHost.ReportException(ex);  return -1; } }
 
 
 /// <summary>

@@ -29,12 +29,8 @@ public static class WrpCs_BitmapSu_ABE1A1FB /*_Type_*/
   [UnmanagedCallersOnly(EntryPoint="WrpIp_System_Drawing_BitmapSuffixInSameAssemblyAttribute_btp_CastAs")]/*ImportStub*/
   public static unsafe Int32 btp_CastAs(nint arg_0, void** argOut_1) { try { if (GenericMarshaler.ToNotNullInstance(arg_0) as System.Drawing.BitmapSuffixInSameAssemblyAttribute is {} typedR_) { *argOut_1 = GenericMarshaler.FromObjInstance(typedR_).ToPointer(); return 1; } return 0; } catch (PyInterruptContextException) { return -1; } catch (Exception x) { ExchangeHost.ReportException(x); return -1; } }
 
-  /// <summary>
-  /// There is no exception guard, unlike the other stubs, so a failure in ToNotNullInstance is not
-  /// routed through ExchangeHost.ReportException.
-  /// </summary>
   [UnmanagedCallersOnly(EntryPoint="WrpIp_System_Drawing_BitmapSuffixInSameAssemblyAttribute_btp_IsAssignable")]/*ImportStub*/
-  public static Int32 btp_IsAssignable(nint arg_0) { return (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.BitmapSuffixInSameAssemblyAttribute) ? 1 : 0; }
+  public static Int32 btp_IsAssignable(nint arg_0) { try { return (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.BitmapSuffixInSameAssemblyAttribute) ? 1 : 0; } catch (PyInterruptContextException) { return -1; } catch (Exception x) { ExchangeHost.ReportException(x); return -1; } }
 
   /// <summary>
   /// The explicit cast throws on mismatch, so 0 here signals a reported error; callers that only

@@ -30,12 +30,8 @@ public static class WrpCs_BitmapSu_A26CE332 /*_Type_*/
   [UnmanagedCallersOnly(EntryPoint="WrpIp_System_Drawing_BitmapSuffixInSatelliteAssemblyAttribute_btp_CastAs")]/*ImportStub*/
   public static unsafe Int32 btp_CastAs(nint arg_0, void** argOut_1) { try { if (GenericMarshaler.ToNotNullInstance(arg_0) as System.Drawing.BitmapSuffixInSatelliteAssemblyAttribute is {} typedR_) { *argOut_1 = GenericMarshaler.FromObjInstance(typedR_).ToPointer(); return 1; } return 0; } catch (PyInterruptContextException) { return -1; } catch (Exception x) { ExchangeHost.ReportException(x); return -1; } }
 
-  /// <summary>
-  /// This has no try block, so any exception from ToNotNullInstance escapes into native code,
-  /// unlike the other entry points, which report it to the host.
-  /// </summary>
   [UnmanagedCallersOnly(EntryPoint="WrpIp_System_Drawing_BitmapSuffixInSatelliteAssemblyAttribute_btp_IsAssignable")]/*ImportStub*/
-  public static Int32 btp_IsAssignable(nint arg_0) { return (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.BitmapSuffixInSatelliteAssemblyAttribute) ? 1 : 0; }
+  public static Int32 btp_IsAssignable(nint arg_0) { try { return (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.BitmapSuffixInSatelliteAssemblyAttribute) ? 1 : 0; } catch (PyInterruptContextException) { return -1; } catch (Exception x) { ExchangeHost.ReportException(x); return -1; } }
 
   /// <summary>
   /// A hard cast: a wrong type throws InvalidCastException, which is reported and gives 0, so here

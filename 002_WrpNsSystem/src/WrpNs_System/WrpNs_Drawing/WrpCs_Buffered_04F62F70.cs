@@ -140,17 +140,26 @@ public static unsafe int btp_CastAs(
   }
 }
 
-/// <summary>
-/// With no try block, marshaler failures are not reported to the host here.
-/// </summary>
 public static int btp_IsAssignable(
   nint
   arg_0)
 {
+  try
   {
-    return GenericMarshaler.ToNotNullInstance(arg_0)
-      is BufferedGraphics
-      ? 1 : 0;
+    {
+      return GenericMarshaler.ToNotNullInstance(arg_0)
+        is BufferedGraphics
+        ? 1 : 0;
+    }
+  }
+  catch (PyInterruptContextException)
+  {
+    return -1;
+  }
+  catch (Exception ex)
+  {
+    ExchangeHost.ReportException(ex);
+    return -1;
   }
 }
 

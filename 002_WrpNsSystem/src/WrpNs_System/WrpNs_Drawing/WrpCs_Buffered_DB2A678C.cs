@@ -183,17 +183,26 @@ public static unsafe int btp_CastAs(
   }
 }
 
-/// <summary>
-/// Not wrapped in try, so errors from the marshaler are not reported.
-/// </summary>
 public static int btp_IsAssignable(
   nint
   arg_0)
 {
+  try
   {
-    return GenericMarshaler.ToNotNullInstance(arg_0)
-      is BufferedGraphicsContext
-      ? 1 : 0;
+    {
+      return GenericMarshaler.ToNotNullInstance(arg_0)
+        is BufferedGraphicsContext
+        ? 1 : 0;
+    }
+  }
+  catch (PyInterruptContextException)
+  {
+    return -1;
+  }
+  catch (Exception ex)
+  {
+    ExchangeHost.ReportException(ex);
+    return -1;
   }
 }
 

@@ -196,11 +196,22 @@ public static unsafe int btp_IsAssignable(
   VariantArg
   * arg_0)
 {
+  try
   {
-    // No try block, so an exception from the conversion reaches the caller without being reported.
-    return GenericMarshaler.ToVarNotNullInstance(arg_0)
-      is CharacterRange
-      ? 1 : 0;
+    {
+      return GenericMarshaler.ToVarNotNullInstance(arg_0)
+        is CharacterRange
+        ? 1 : 0;
+    }
+  }
+  catch (PyInterruptContextException)
+  {
+    return -1;
+  }
+  catch (Exception ex)
+  {
+    ExchangeHost.ReportException(ex);
+    return -1;
   }
 }
 

@@ -3543,15 +3543,26 @@ public static class WrpCs_Graphics_8D427901
         }
     }
     /// <summary>
-    /// This method has no handlers, so it never returns -1 and never reports to the host. It
-    /// returns only 1 (a Graphics) or 0 (anything else, including null).
+    /// It returns 1 for a Graphics and 0 for any other object.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-        object obj;
-        global::System.Drawing.Graphics val;
-        obj = GenericMarshaler.ToNotNullInstance(arg_0);
-        return (val = obj as global::System.Drawing.Graphics) == null ? 0 : 1;
+        try
+        {
+            object obj;
+            global::System.Drawing.Graphics val;
+            obj = GenericMarshaler.ToNotNullInstance(arg_0);
+            return (val = obj as global::System.Drawing.Graphics) == null ? 0 : 1;
+        }
+        catch (PyInterruptContextException ex)
+        {
+            return -1;
+        }
+        catch (global::System.Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     /// <summary>
     /// Direct cast, unlike the `as` tests above. A handle to another type throws

@@ -73,8 +73,14 @@ namespace WrpNs_System.WrpNs_Drawing
 		}
 		public unsafe static int btp_IsAssignable (VariantArg* arg_0)
 		{
-			// Exceptions from unpacking are not caught here.
-			return GenericMarshaler.ToVarNotNullInstance (arg_0) is IDeviceContext inst ? 1 : 0;
+			try {
+				return GenericMarshaler.ToVarNotNullInstance (arg_0) is IDeviceContext inst ? 1 : 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception ex) {
+				ExchangeHost.ReportException (ex);
+				return -1;
+			}
 		}
 		public unsafe static int btp_TypeOf (void** argOut_0)
 		{

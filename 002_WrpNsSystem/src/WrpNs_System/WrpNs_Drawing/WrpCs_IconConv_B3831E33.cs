@@ -76,9 +76,14 @@ namespace WrpNs_System.WrpNs_Drawing
 		}
 		public unsafe static int btp_IsAssignable (IntPtr arg_0)
 		{
-			// This has no try block, so any exception from the unpacking call is not reported to
-			// the host.
-			return GenericMarshaler.ToNotNullInstance (arg_0) is IconConverter inst ? 1 : 0;
+			try {
+				return GenericMarshaler.ToNotNullInstance (arg_0) is IconConverter inst ? 1 : 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception ex) {
+				ExchangeHost.ReportException (ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This is a hard cast, so a wrong type throws, gets reported, and returns 0 instead of the

@@ -296,8 +296,14 @@ namespace WrpNs_System.WrpNs_Drawing
 		}
 		public unsafe static int btp_IsAssignable (IntPtr arg_0)
 		{
-			// Exceptions from unpacking are not caught here.
-			return GenericMarshaler.ToNotNullInstance (arg_0) is Icon inst ? 1 : 0;
+			try {
+				return GenericMarshaler.ToNotNullInstance (arg_0) is Icon inst ? 1 : 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception ex) {
+				ExchangeHost.ReportException (ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This is a hard cast, so a value that is not an Icon throws, is reported, and returns 0.

@@ -108,8 +108,14 @@ namespace WrpNs_System.WrpNs_Drawing
 		}
 		public unsafe static int btp_IsAssignable (IntPtr arg_0)
 		{
-			// Exceptions from unpacking are not caught here.
-			return GenericMarshaler.ToNotNullInstance (arg_0) is ImageAnimator inst ? 1 : 0;
+			try {
+				return GenericMarshaler.ToNotNullInstance (arg_0) is ImageAnimator inst ? 1 : 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception ex) {
+				ExchangeHost.ReportException (ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This is a hard cast, so a wrong type is reported and returns 0.

@@ -72,8 +72,14 @@ namespace WrpNs_System.WrpNs_Drawing
 		}
 		public unsafe static int btp_IsAssignable (IntPtr arg_0)
 		{
-			// There is no try block, so exceptions from unpacking reach the caller unreported.
-			return GenericMarshaler.ToNotNullInstance (arg_0) is ImageConverter inst ? 1 : 0;
+			try {
+				return GenericMarshaler.ToNotNullInstance (arg_0) is ImageConverter inst ? 1 : 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception ex) {
+				ExchangeHost.ReportException (ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This is a hard cast, so a wrong type throws, is reported, and returns 0.

@@ -60,8 +60,19 @@ public static unsafe class WrpCs_KnownCol_564A99CD
     //custom btp_IsAssignable(): WrpNs_System.WrpIns_Drawing.KnownColor
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // There is no try block. Exceptions go directly to the caller.
-        return (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.KnownColor) ? (1) : (0);
+        try
+        {
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.KnownColor) ? (1) : (0);
+        }
+        catch(PyInterruptContextException _)
+        {
+            return -1;
+        }
+        catch(Exception wrp__e)
+        {
+            ExchangeHost.ReportException(wrp__e);
+            return -1;
+        }
     }
     //custom btp_ReInterpretObj(): WrpNs_System.WrpIns_Drawing.KnownColor
     public static int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)

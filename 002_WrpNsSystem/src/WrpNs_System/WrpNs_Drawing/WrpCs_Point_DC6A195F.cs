@@ -202,12 +202,17 @@ public static class WrpCs_Point_DC6A195F
     }
 
     /// <summary>
-    /// Returns 1 only for a boxed Point. Without a try block, any exception escapes to the caller.
+    /// Returns 1 only for a boxed Point.
     /// </summary>
     public static int/*bool*/ btp_IsAssignable(IntPtr arg_0)
     {
-        var obj = ToNotNullInstance(arg_0);
-        return obj is System.Drawing.Point ? 1 : 0;
+        try
+        {
+            var obj = ToNotNullInstance(arg_0);
+            return obj is System.Drawing.Point ? 1 : 0;
+        }
+        catch (PyInterruptContextException) { return -1/*false*/; }
+        catch (Exception ex) { ReportException(ex); return -1/*false*/; }
     }
 
     /// <summary>

@@ -373,12 +373,18 @@ public static int btp_CastAs(IntPtr arg_0, ShlRectangleFObject* argOut_1)
 }
 
 
-/// <summary>
-/// This thunk has no try block, so a failure inside ToNotNullInstance is not caught here.
-/// </summary>
 public static int btp_IsAssignable(IntPtr arg_0)
 {
-    return (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.RectangleF) ? 1 : 0;
+    try {
+        return (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.RectangleF) ? 1 : 0;
+    }
+    catch (PyInterruptContextException) {
+        return -1;
+    }
+    catch (Exception x) {
+        ExchangeHost.ReportException(x);
+        return -1;
+    }
 }
 
 

@@ -384,11 +384,20 @@ public static int btp_CastAs(IntPtr arg_0, ShlRectangleObject* argOut_1)
 
 
 /// <summary>
-/// There is no exception handling here. The result is 1 or 0.
+/// The result is 1 or 0, or -1 after a reported error.
 /// </summary>
 public static int btp_IsAssignable(IntPtr arg_0)
 {
-    return (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Rectangle) ? 1 : 0;
+    try {
+        return (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Rectangle) ? 1 : 0;
+    }
+    catch (PyInterruptContextException) {
+        return -1;
+    }
+    catch (Exception x) {
+        ExchangeHost.ReportException(x);
+        return -1;
+    }
 }
 
 

@@ -1181,9 +1181,21 @@ public static class WrpCs_Region_90ED2467
     // TYPE1:[@Region@]@put:[@(b):pubkey@]((:method-body))":[@value@]
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-    // (snippet-args _####very_temp_res####:b) = [@return ( @GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Region ? 1 : 0@ ) ;@] ;
-    // +++++1:[@return ( @GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Region ? 1 : 0@ ) ;@]
-    return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Region ? 1 : 0;
+    try
+    {
+        // (snippet-args _####very_temp_res####:b) = [@return ( @GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Region ? 1 : 0@ ) ;@] ;
+        // +++++1:[@return ( @GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Region ? 1 : 0@ ) ;@]
+        return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Region ? 1 : 0;
+    }
+    catch (PyInterruptContextException x)
+    {
+        return -1;
+    }
+    catch (System.Exception z)
+    {
+        ExchangeHost.ReportException(z);
+        return -1;
+    }
     }
 
     // Ixdatro Jump [@reInterpretObj@]

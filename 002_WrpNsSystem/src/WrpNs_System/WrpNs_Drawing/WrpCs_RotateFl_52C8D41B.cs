@@ -67,15 +67,20 @@ namespace WrpNs_System.WrpNs_Drawing
             }
         }
 
-        /// <summary>
-        /// This has no try block, so any exception from the handle lookup leaves this method
-        /// instead of being reported to the host.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            object inst = GenericMarshaler.ToNotNullInstance(arg_0);
+            try {
+                object inst = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            return (inst is RotateFlipType) ? 1 : 0;
+                return (inst is RotateFlipType) ? 1 : 0;
+            }
+            catch (PyInterruptContextException e) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, Int32 * argOut_1)

@@ -232,9 +232,18 @@ namespace WrpNs_System.WrpNs_Drawing
 
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            object inst = GenericMarshaler.ToNotNullInstance(arg_0);
+            try {
+                object inst = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            return (inst is SizeF) ? 1 : 0;
+                return (inst is SizeF) ? 1 : 0;
+            }
+            catch (PyInterruptContextException e) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

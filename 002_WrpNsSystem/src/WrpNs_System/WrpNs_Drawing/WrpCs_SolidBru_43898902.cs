@@ -180,15 +180,20 @@ namespace WrpNs_System.WrpNs_Drawing
             }
         }
 
-        /// <summary>
-        /// Without a try block, a lookup failure leaves this method without being reported to the
-        /// host.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            object inst = GenericMarshaler.ToNotNullInstance(arg_0);
+            try {
+                object inst = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            return (inst is SolidBrush) ? 1 : 0;
+                return (inst is SolidBrush) ? 1 : 0;
+            }
+            catch (PyInterruptContextException e) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -66,14 +66,20 @@ namespace WrpNs_System.WrpNs_Drawing
             }
         }
 
-        /// <summary>
-        /// Exceptions are not caught here and go straight out to the caller.
-        /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            object inst = GenericMarshaler.ToNotNullInstance(arg_0);
+            try {
+                object inst = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            return (inst is StringAlignment) ? 1 : 0;
+                return (inst is StringAlignment) ? 1 : 0;
+            }
+            catch (PyInterruptContextException e) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, Int32 * argOut_1)

@@ -88,15 +88,23 @@ public static class WrpCs_StringDi_28424B08
         }
     }
 
-    /// <summary>
-    /// Has no try block, so any exception from resolving the handle escapes this unmanaged entry
-    /// point rather than being reported to the host.
-    /// </summary>
     [UnmanagedCallersOnly]
     public static int btp_IsAssignable(nint arg_0)
     {
-        var xarg_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return xarg_0 is StringDigitSubstitute ? 1 : 0;
+        try
+        {
+            var xarg_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return xarg_0 is StringDigitSubstitute ? 1 : 0;
+        }
+        catch (PyInterruptContextException ex)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

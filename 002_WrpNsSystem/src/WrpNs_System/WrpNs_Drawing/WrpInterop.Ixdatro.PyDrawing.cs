@@ -326,12 +326,23 @@ namespace WrpNs_System.WrpNs_Drawing
         
         /// <summary>
         /// Returns 1 if the object is a ToolboxBitmapAttribute or a subclass of it, otherwise 0.
-        /// There is no try block here, unlike the other entry points.
         /// </summary>
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvCdecl) })]
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.ToolboxBitmapAttribute ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.ToolboxBitmapAttribute ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception xx_E)
+            {
+                ExchangeHost.ReportException(xx_E);
+                return -1;
+            }
         }
         
         /// <summary>
@@ -493,7 +504,19 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Text
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvCdecl) })]
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Text.FontCollection ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Text.FontCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception xx_E)
+            {
+                ExchangeHost.ReportException(xx_E);
+                return -1;
+            }
         }
         
         /// <summary>

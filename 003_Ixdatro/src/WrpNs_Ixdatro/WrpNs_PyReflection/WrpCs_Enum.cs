@@ -470,13 +470,21 @@ namespace WrpNs_Ixdatro.WrpNs_PyReflection
 
             return (int)CastResult.PushCastError;
         }
-        /// <summary>
-        /// No try block here, so any exception from ToNotNullInstance goes straight to the host
-        /// caller.
-        /// </summary>
         public static Int32 btp_IsAssignable(nint arg_0)
         {
-            return ToNotNullInstance(arg_0) is Enum ? 1 : 0;
+            try
+            {
+                return ToNotNullInstance(arg_0) is Enum ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return (int)CastResult.ErrorOccurred;
+            }
+            catch (Exception ex)
+            {
+                ReportException(ex);
+                return (int)CastResult.ErrorOccurred;
+            }
         }
         /// <summary>
         /// The cast to Enum throws on a non-enum object, which is then reported and returns 0; 1
@@ -595,13 +603,21 @@ namespace WrpNs_Ixdatro.WrpNs_PyReflection
 
             return (int)CastResult.PushCastError;
         }
-        /// <summary>
-        /// Like the Enum version, this has no try block, so exceptions are not reported through
-        /// ReportException.
-        /// </summary>
         public static unsafe Int32 btp_IsAssignable(VariantArg* arg_0)
         {
-            return ToVarNotNullInstance(arg_0) != null ? 1 : 0;
+            try
+            {
+                return ToVarNotNullInstance(arg_0) != null ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return (int)CastResult.ErrorOccurred;
+            }
+            catch (Exception ex)
+            {
+                ReportException(ex);
+                return (int)CastResult.ErrorOccurred;
+            }
         }
         public static unsafe Int32 btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {

@@ -381,8 +381,22 @@ public static class SiApiArray_EDFAB488
         }
     }
 
-    public static int btp_IsAssignable( nint arg_0 ) =>
-        GenericMarshaler.ToNotNullInstance( arg_0 ) is SlideText[] ? 1 : 0;
+    public static int btp_IsAssignable( nint arg_0 )
+    {
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance( arg_0 ) is SlideText[] ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException( e );
+            return -1;
+        }
+    }
 
     /// <summary>
     /// Returns 1 on success. A failing cast reports and gives 0.

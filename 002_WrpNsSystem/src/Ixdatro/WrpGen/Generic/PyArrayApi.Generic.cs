@@ -475,9 +475,21 @@ namespace Ixdatro.WrpGen.Generic
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is byte[][])
-                return (int)PyEnumBoolean.True;
-            return (int)PyEnumBoolean.False;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is byte[][])
+                    return (int)PyEnumBoolean.True;
+                return (int)PyEnumBoolean.False;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

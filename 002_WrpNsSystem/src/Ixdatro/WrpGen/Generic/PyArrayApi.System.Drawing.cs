@@ -75,9 +75,21 @@ namespace Ixdatro.WrpGen.Generic
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Imaging.ColorMap[])
-                return (int)PyEnumBoolean.True;
-            return (int)PyEnumBoolean.False;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Imaging.ColorMap[])
+                    return (int)PyEnumBoolean.True;
+                return (int)PyEnumBoolean.False;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 
@@ -474,9 +486,21 @@ namespace Ixdatro.WrpGen.Generic
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Region[])
-                return (int)PyEnumBoolean.True;
-            return (int)PyEnumBoolean.False;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Region[])
+                    return (int)PyEnumBoolean.True;
+                return (int)PyEnumBoolean.False;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -397,12 +397,21 @@ public static class SiApiArray_0B12C88A
         }
     }
 
-    /// <summary>
-    /// There is no try/catch here, so any exception from ToNotNullInstance reaches the caller.
-    /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is ImageCodecInfo[] ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is ImageCodecInfo[] ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -442,12 +442,21 @@ public static class SiApiArray_2A1D6ECF
         }
     }
 
-    /// <summary>
-    /// There is no try/catch, so exceptions propagate to the caller.
-    /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is PointF[] ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is PointF[] ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

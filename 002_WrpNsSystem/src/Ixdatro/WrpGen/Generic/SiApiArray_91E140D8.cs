@@ -541,12 +541,21 @@ namespace Ixdatro.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Has no try, so an exception from ToNotNullInstance goes straight to the caller.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is EncoderParameter[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is EncoderParameter[] ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

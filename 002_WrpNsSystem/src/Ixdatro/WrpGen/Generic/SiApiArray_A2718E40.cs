@@ -88,11 +88,23 @@ namespace Ixdatro.WrpGen.Generic
         }
 
         /// <summary>
-        /// Returns 1 only for a non-null short array. Exceptions are not caught here.
+        /// Returns 1 only for a non-null short array.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is short[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is short[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 }

@@ -514,11 +514,23 @@ namespace Ixdatro.WrpGen.Generic
         }
 
         /// <summary>
-        /// Returns 1 only for an int array. Exceptions from ToNotNullInstance are not caught.
+        /// Returns 1 only for an int array.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is int[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is int[] ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

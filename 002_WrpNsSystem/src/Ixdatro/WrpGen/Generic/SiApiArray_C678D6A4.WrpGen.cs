@@ -72,8 +72,20 @@ namespace Ixdatro.WrpGen.Generic
         }
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            // Returns 1 or 0 as an integer flag for the native side rather than a bool.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.CharacterRange[] ? 1 : 0;
+            try
+            {
+                // Returns 1 or 0 as an integer flag for the native side rather than a bool.
+                return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.CharacterRange[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 }

@@ -71,8 +71,20 @@ namespace Ixdatro.WrpGen.Generic
         }
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            // Reports whether the non-null instance is a Rectangle array, as 1 or 0.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Rectangle[] ? 1 : 0;
+            try
+            {
+                // Reports whether the non-null instance is a Rectangle array, as 1 or 0.
+                return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Rectangle[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 }

@@ -68,7 +68,19 @@ namespace Ixdatro.WrpGen.Generic
         }
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is long[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is long[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 }

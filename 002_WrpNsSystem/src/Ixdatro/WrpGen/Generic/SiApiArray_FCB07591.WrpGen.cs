@@ -460,7 +460,19 @@ namespace Ixdatro.WrpGen.Generic
         }
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is float[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is float[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** targetPtr)
         {

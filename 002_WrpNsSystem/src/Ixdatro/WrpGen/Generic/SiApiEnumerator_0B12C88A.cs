@@ -122,14 +122,24 @@ namespace Ixdatro.WrpGen.Generic
         }
 
         /// <summary>
-        /// There is no exception guard here. The result is 1 only when the instance implements the
-        /// enumerator interface.
+        /// The result is 1 only when the instance implements the enumerator interface.
         /// </summary>
         [UnmanagedCallersOnly]
         public static unsafe int btp_IsAssignable(
             VariantArg* arg_0
         )
-            => GenericMarshaler.ToVarNotNullInstance(arg_0) is global::System.Collections.Generic.IEnumerator<global::System.Drawing.Imaging.ImageCodecInfo> ? 1 : 0;
+        {
+            try {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is global::System.Collections.Generic.IEnumerator<global::System.Drawing.Imaging.ImageCodecInfo> ? 1 : 0;
+            }
+            catch(PyInterruptContextException) {
+                return -1;
+            }
+            catch(Exception __ex) {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// Success is 1 and failure is 0, the reverse of MoveNext's convention.

@@ -115,7 +115,18 @@ namespace Ixdatro.WrpGen.Generic
         public static unsafe int btp_IsAssignable(
             VariantArg* arg_0
         )
-            => GenericMarshaler.ToVarNotNullInstance(arg_0) is global::System.Collections.Generic.IEnumerator<global::System.Drawing.PointF> ? 1 : 0;
+        {
+            try {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is global::System.Collections.Generic.IEnumerator<global::System.Drawing.PointF> ? 1 : 0;
+            }
+            catch(PyInterruptContextException) {
+                return -1;
+            }
+            catch(Exception __ex) {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// Success is 1 and failure is 0.

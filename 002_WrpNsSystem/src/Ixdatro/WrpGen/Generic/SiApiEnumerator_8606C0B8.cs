@@ -121,13 +121,24 @@ namespace Ixdatro.WrpGen.Generic
         }
 
         /// <summary>
-        /// There is no exception guard. The result is 1 only for an IEnumerator of PropertyItem.
+        /// The result is 1 only for an IEnumerator of PropertyItem.
         /// </summary>
         [UnmanagedCallersOnly]
         public static unsafe int btp_IsAssignable(
             VariantArg* arg_0
         )
-            => GenericMarshaler.ToVarNotNullInstance(arg_0) is global::System.Collections.Generic.IEnumerator<global::System.Drawing.Imaging.PropertyItem> ? 1 : 0;
+        {
+            try {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is global::System.Collections.Generic.IEnumerator<global::System.Drawing.Imaging.PropertyItem> ? 1 : 0;
+            }
+            catch(PyInterruptContextException) {
+                return -1;
+            }
+            catch(Exception __ex) {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// Success is 1 and failure is 0, the reverse of MoveNext.

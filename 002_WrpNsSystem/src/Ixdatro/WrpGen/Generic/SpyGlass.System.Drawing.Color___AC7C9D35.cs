@@ -86,13 +86,22 @@ namespace Ixdatro.WrpGen.Generic
             throw new NotImplementedException();
         }
 
-        /// <summary>
-        /// Has no try block, so exceptions propagate to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            return obj is meType ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                return obj is meType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 
@@ -586,13 +595,22 @@ namespace Ixdatro.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Has no try block, so exceptions reach the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            return obj is System.Drawing.Color[] ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                return obj is System.Drawing.Color[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

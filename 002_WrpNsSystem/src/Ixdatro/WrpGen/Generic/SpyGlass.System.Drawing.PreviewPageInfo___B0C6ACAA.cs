@@ -458,14 +458,22 @@ namespace Ixdatro.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Has no try block, so an exception from the conversion or the check escapes to the
-        /// caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            return obj is meType ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                return obj is meType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -112,12 +112,23 @@ namespace Ixdatro.WrpGen.Generic
         }
 
         /// <summary>
-        /// There is no try/catch here, so an exception from ToVarNotNullInstance goes straight to
-        /// the caller. Returns 1 only when the non-null object implements the interface.
+        /// Returns 1 only when the non-null object implements the interface.
         /// </summary>
         public unsafe static int btp_IsAssignable(global::Ixdatro.WrpGen.Interop.VariantArg* arg_0)
         {
-            return (null != global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as global::System.Collections.Generic.IEnumerator<global::System.Drawing.Imaging.EncoderParameter> ? 1 : 0);
+            try
+            {
+                return (null != global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as global::System.Collections.Generic.IEnumerator<global::System.Drawing.Imaging.EncoderParameter> ? 1 : 0);
+            }
+            catch (global::Ixdatro.WrpGen.Interop.PyInterruptContextException)
+            {
+                return (int)-1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return (int)-1;
+            }
         }
 
         /// <summary>
@@ -234,12 +245,21 @@ namespace Ixdatro.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// There is no exception handling, so a marshaler failure goes to the caller.
-        /// </summary>
         public unsafe static int btp_IsAssignable(global::Ixdatro.WrpGen.Interop.VariantArg* arg_0)
         {
-            return (null != global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as global::System.Collections.Generic.IEnumerator<int> ? 1 : 0);
+            try
+            {
+                return (null != global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as global::System.Collections.Generic.IEnumerator<int> ? 1 : 0);
+            }
+            catch (global::Ixdatro.WrpGen.Interop.PyInterruptContextException)
+            {
+                return (int)-1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return (int)-1;
+            }
         }
 
         public unsafe static int btp_TypeOf(void** argOut_0)
@@ -354,12 +374,21 @@ namespace Ixdatro.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Exceptions from the marshaler are not caught in this method.
-        /// </summary>
         public unsafe static int btp_IsAssignable(global::Ixdatro.WrpGen.Interop.VariantArg* arg_0)
         {
-            return (null != global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as global::System.Collections.Generic.IEnumerator<global::System.Drawing.Color> ? 1 : 0);
+            try
+            {
+                return (null != global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as global::System.Collections.Generic.IEnumerator<global::System.Drawing.Color> ? 1 : 0);
+            }
+            catch (global::Ixdatro.WrpGen.Interop.PyInterruptContextException)
+            {
+                return (int)-1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return (int)-1;
+            }
         }
 
         public unsafe static int btp_TypeOf(void** argOut_0)
@@ -468,12 +497,21 @@ namespace Ixdatro.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// This is unguarded: an exception from ToVarNotNullInstance leaves this method.
-        /// </summary>
         public unsafe static int btp_IsAssignable(global::Ixdatro.WrpGen.Interop.VariantArg* arg_0)
         {
-            return (null != global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as global::System.Collections.Generic.IEnumerator<global::System.Drawing.Printing.PreviewPageInfo> ? 1 : 0);
+            try
+            {
+                return (null != global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as global::System.Collections.Generic.IEnumerator<global::System.Drawing.Printing.PreviewPageInfo> ? 1 : 0);
+            }
+            catch (global::Ixdatro.WrpGen.Interop.PyInterruptContextException)
+            {
+                return (int)-1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return (int)-1;
+            }
         }
 
         public unsafe static int btp_TypeOf(void** argOut_0)
@@ -581,12 +619,21 @@ namespace Ixdatro.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Exceptions from the marshaler are not caught here.
-        /// </summary>
         public unsafe static int btp_IsAssignable(global::Ixdatro.WrpGen.Interop.VariantArg* arg_0)
         {
-            return (null != global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as global::System.Collections.Generic.IEnumerator<float> ? 1 : 0);
+            try
+            {
+                return (null != global::Ixdatro.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as global::System.Collections.Generic.IEnumerator<float> ? 1 : 0);
+            }
+            catch (global::Ixdatro.WrpGen.Interop.PyInterruptContextException)
+            {
+                return (int)-1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return (int)-1;
+            }
         }
 
         public unsafe static int btp_TypeOf(void** argOut_0)

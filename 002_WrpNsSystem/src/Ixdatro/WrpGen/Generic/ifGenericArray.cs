@@ -469,8 +469,20 @@ namespace Ixdatro.WrpGen.Generic
 		
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			var src = GenericMarshaler.ToNotNullInstance(arg_0);
-			return src is System.Drawing.RectangleF[] ? 1 : 0;
+			try
+			{
+				var src = GenericMarshaler.ToNotNullInstance(arg_0);
+				return src is System.Drawing.RectangleF[] ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 		public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
@@ -877,8 +889,20 @@ namespace Ixdatro.WrpGen.Generic
 		
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			var src = GenericMarshaler.ToNotNullInstance(arg_0);
-			return src is System.Drawing.FontFamily[] ? 1 : 0;
+			try
+			{
+				var src = GenericMarshaler.ToNotNullInstance(arg_0);
+				return src is System.Drawing.FontFamily[] ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 		public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

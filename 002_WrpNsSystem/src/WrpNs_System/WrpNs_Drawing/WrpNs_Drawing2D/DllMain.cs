@@ -54,15 +54,19 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
 			}
 		}
 
-		/// <summary>
-		/// No try block here, so any exception from the marshaler escapes to the native caller.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if (GenericMarshaler.ToNotNullInstance(arg_0) is WrapMode) {
-				return 1;
+			try {
+				if (GenericMarshaler.ToNotNullInstance(arg_0) is WrapMode) {
+					return 1;
+				}
+				return 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
 			}
-			return 0;
 		}
 
 		/// <summary>
@@ -860,16 +864,19 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Design
 			}
 		}
 
-		/// <summary>
-		/// There is no try block, so marshaler exceptions are not reported through ExchangeHost
-		/// here.
-		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if (GenericMarshaler.ToNotNullInstance(arg_0) is CategoryNameCollection) {
-				return 1;
+			try {
+				if (GenericMarshaler.ToNotNullInstance(arg_0) is CategoryNameCollection) {
+					return 1;
+				}
+				return 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
 			}
-			return 0;
 		}
 
 		/// <summary>

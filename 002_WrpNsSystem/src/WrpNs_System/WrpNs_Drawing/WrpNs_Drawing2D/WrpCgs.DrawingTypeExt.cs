@@ -193,14 +193,18 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D {
             }
         }
 
-        /// <summary>
-        /// This entry point has no try/catch. Any exception thrown by ToNotNullInstance leaves the
-        /// method with nothing to turn it into 0 and no ReportException call. Callers only ever get
-        /// 1 or 0 back as a value.
-        /// </summary>
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint arg_0) {
-            return (WrpIop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.Blend) ? 1 : 0;
+            try {
+                return (WrpIop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.Blend) ? 1 : 0;
+            }
+            catch (WrpIop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (global::System.Exception ex) {
+                WrpIop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -406,13 +410,18 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D {
             }
         }
 
-        /// <summary>
-        /// There is no try/catch here, matching the Blend version. An exception escapes instead of
-        /// becoming 0.
-        /// </summary>
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint arg_0) {
-            return (WrpIop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.ColorBlend) ? 1 : 0;
+            try {
+                return (WrpIop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.ColorBlend) ? 1 : 0;
+            }
+            catch (WrpIop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (global::System.Exception ex) {
+                WrpIop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -502,7 +511,16 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D {
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint arg_0) {
-            return (WrpIop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.CombineMode) ? 1 : 0;
+            try {
+                return (WrpIop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.CombineMode) ? 1 : 0;
+            }
+            catch (WrpIop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (global::System.Exception ex) {
+                WrpIop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -633,7 +651,16 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D {
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint arg_0) {
-            return (WrpIop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.CompositingQuality) ? 1 : 0;
+            try {
+                return (WrpIop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.CompositingQuality) ? 1 : 0;
+            }
+            catch (WrpIop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (global::System.Exception ex) {
+                WrpIop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly]
@@ -753,7 +780,16 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D {
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint arg_0) {
-            return (WrpIop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.CompositingMode) ? 1 : 0;
+            try {
+                return (WrpIop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.CompositingMode) ? 1 : 0;
+            }
+            catch (WrpIop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (global::System.Exception ex) {
+                WrpIop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly]
@@ -873,7 +909,16 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D {
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint arg_0) {
-            return (WrpIop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.CoordinateSpace) ? 1 : 0;
+            try {
+                return (WrpIop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.CoordinateSpace) ? 1 : 0;
+            }
+            catch (WrpIop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (global::System.Exception ex) {
+                WrpIop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly]

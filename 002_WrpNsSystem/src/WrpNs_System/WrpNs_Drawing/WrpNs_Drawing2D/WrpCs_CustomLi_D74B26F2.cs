@@ -299,12 +299,18 @@ public static class WrpCs_CustomLi_D74B26F2 {
             return -1;
         }
     }
-    /// <summary>
-    /// There is no try/catch here, so an exception from ToNotNullInstance escapes to the caller.
-    /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Drawing2D.CustomLineCap ? 1 : 0;
+        try {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Drawing2D.CustomLineCap ? 1 : 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (Exception e1) {
+            ExchangeHost.ReportException(e1);
+            return -1;
+        }
     }
 
     // Class operator exports:

@@ -53,9 +53,16 @@ public static class WrpCs_FlushInt_E0963863 {
     }
     public static int btp_IsAssignable(nint arg_0)
     {
-        // There is no try/catch here, so an exception from ToNotNullInstance escapes to the
-        // caller.
-        return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Drawing2D.FlushIntention ? 1 : 0;
+        try {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Drawing2D.FlushIntention ? 1 : 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (Exception e1) {
+            ExchangeHost.ReportException(e1);
+            return -1;
+        }
     }
 
     // Class operator exports:

@@ -345,13 +345,21 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
             }
         }
 
-        /// <summary>
-        /// There is no try/catch here, so an exception from ToNotNullInstance is not reported
-        /// through ExchangeHost.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0 )
         {
-            return arg_0.ToNotNullInstance() is GraphicsPathIterator ? 1 : 0;
+            try
+            {
+                return arg_0.ToNotNullInstance() is GraphicsPathIterator ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -62,12 +62,21 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
             }
         }
 
-        /// <summary>
-        /// Not wrapped in try/catch, so errors are not reported to the host.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0 )
         {
-            return arg_0.ToNotNullInstance() is GraphicsContainer ? 1 : 0;
+            try
+            {
+                return arg_0.ToNotNullInstance() is GraphicsContainer ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -129,14 +129,15 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
-        /// <summary>
-        /// This has no try block, so an exception from the lookup is neither caught nor reported
-        /// here.
-        /// </summary>
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_IsAssignable")]
         public static FUNC_WRPID btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.HatchBrush ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.HatchBrush ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_ReInterpretObj")]

@@ -33,9 +33,9 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_IsAssignable")]
         public static FUNC_WRPID btp_IsAssignable(nint arg_0)
         {
-            // No try block wraps this check, so exceptions from the lookup are not turned into a
-            // report here.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.HatchStyle ? 1 : 0;
+            try { return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.HatchStyle ? 1 : 0; }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_ReInterpretObj")]

@@ -89,22 +89,30 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
             #endregion
         }
 
-        /// <summary>
-        /// Unlike the other helpers, this has no try/catch, so a marshaling exception escapes
-        /// unreported.
-        /// </summary>
         public unsafe static int btp_IsAssignable(nint arg_0)
         {
-            #region prepare argument(s)
-            object? obj_arg0;
+            try
             {
-                obj_arg0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                #region prepare argument(s)
+                object? obj_arg0;
+                {
+                    obj_arg0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                }
+                #endregion
+                #region actual invocation
+                if (obj_arg0 is global::System.Drawing.Drawing2D.LineCap) { return 1; }
+                else { return 0; }
+                #endregion
             }
-            #endregion
-            #region actual invocation
-            if (obj_arg0 is global::System.Drawing.Drawing2D.LineCap) { return 1; }
-            else { return 0; }
-            #endregion
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex /* <- Input */);
+                return -1;
+            }
         }
 
         /// <summary>

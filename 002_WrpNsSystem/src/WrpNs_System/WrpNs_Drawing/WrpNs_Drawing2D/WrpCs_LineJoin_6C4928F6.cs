@@ -84,9 +84,19 @@ public static class WrpCs_LineJoin_6C4928F6
     // method "is"(System.Drawing.Drawing2D.LineJoin);
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // No try block here, so an exception from the unwrap reaches the caller directly instead
-        // of being reported.
-        return (GenericMarshaler.ToNotNullInstance(arg_0) is LineJoin) ? 1 : 0;
+        try
+        {
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is LineJoin) ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
     
     // method ReInterpretObj(System.Drawing.Drawing2D.LineJoin);

@@ -82,9 +82,19 @@ public static class WrpCs_MatrixOr_2587012C
     // method "is"(System.Drawing.Drawing2D.MatrixOrder);
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // With no try block, an exception from unwrapping the handle propagates to the caller
-        // unreported.
-        return (GenericMarshaler.ToNotNullInstance(arg_0) is MatrixOrder) ? 1 : 0;
+        try
+        {
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is MatrixOrder) ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
     
     // method ReInterpretObj(System.Drawing.Drawing2D.MatrixOrder);

@@ -604,8 +604,19 @@ public static class WrpCs_Matrix_0B05A18F
     // method "is"(System.Drawing.Drawing2D.Matrix);
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        // No try block here, so an exception from the unwrap is not reported to the host.
-        return (GenericMarshaler.ToNotNullInstance(arg_0) is Matrix) ? 1 : 0;
+        try
+        {
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is Matrix) ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
     
     // method ReInterpretObj(System.Drawing.Drawing2D.Matrix);

@@ -433,13 +433,17 @@ public static class WrpCs_PathGrad_ADDF5790 {
             return -1;
         }
     }
-    /// <summary>
-    /// Has no exception handling, so any failure in ToNotNullInstance escapes this export.
-    /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Drawing2D.PathGradientBrush) { return 1; }
+        try {
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Drawing2D.PathGradientBrush) { return 1; }
 
-        return 0;
+            return 0;
+        } catch( PyInterruptContextException e) {
+            return -1;
+        } catch( Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -74,12 +74,21 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
             }
         }
 
-        /// <summary>
-        /// There is no try block, so exceptions from ToNotNullInstance reach the caller directly.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.PenAlignment ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.PenAlignment ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -73,13 +73,21 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
             }
         }
 
-        /// <summary>
-        /// This method has no exception handling, so errors from ToNotNullInstance propagate to the
-        /// caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.QualityMode ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.QualityMode ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -2761,16 +2761,26 @@ public static class WrpCs_Graphics_E8B9B59C
         }
     }
 
-    /// <summary>
-    /// This has no try/catch, so any exception from ToNotNullInstance propagates out of the
-    /// exported entry point instead of being reported. Keep it in mind before adding anything that
-    /// can throw here.
-    /// </summary>
     [DllExport]
     public static int btp_IsAssignable(
         nint arg_0 /* witness<System.Object> */
-    ) => ToNotNullInstance(arg_0) is
-        global::System.Drawing.Drawing2D.GraphicsPath ? 1 : 0;
+    )
+    {
+        try
+        {
+            return ToNotNullInstance(arg_0) is
+            global::System.Drawing.Drawing2D.GraphicsPath ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception __wrpex)
+        {
+            ReportException(__wrpex);
+            return -1;
+        }
+    }
 
     /// <summary>
     /// The handle is cast directly, with no type test. A non-GraphicsPath handle throws

@@ -347,9 +347,14 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging {
 		/// bouncer for System.Drawing.Imaging.ImageCodecInfo
 		/// </summary>
 		public static int btp_IsAssignable(System.IntPtr arg_0) {
-			// No try block here, so any exception from ToNotNullInstance is not caught or reported
-			// by this method.
-			return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Imaging.ImageCodecInfo ? 1 : 0;
+			try {
+				return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Imaging.ImageCodecInfo ? 1 : 0;
+			} catch(Ixdatro.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			} catch(global::System.Exception ex) {
+				Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		} //fn: btp_IsAssignable
 		/// <summary>
 		/// bouncer for System.Drawing.Imaging.ImageCodecInfo
@@ -420,7 +425,14 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging {
 		/// bouncer for System.Drawing.Imaging.ImageCodecFlags
 		/// </summary>
 		public static int btp_IsAssignable(System.IntPtr arg_0) {
-			return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Imaging.ImageCodecFlags ? 1 : 0;
+			try {
+				return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Imaging.ImageCodecFlags ? 1 : 0;
+			} catch(Ixdatro.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			} catch(global::System.Exception ex) {
+				Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		} //fn: btp_IsAssignable
 		/// <summary>
 		/// bouncer for System.Drawing.Imaging.ImageCodecFlags
@@ -520,7 +532,14 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging {
 		/// bouncer for System.Drawing.Imaging.ImageFlags
 		/// </summary>
 		public static int btp_IsAssignable(System.IntPtr arg_0) {
-			return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Imaging.ImageFlags ? 1 : 0;
+			try {
+				return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Imaging.ImageFlags ? 1 : 0;
+			} catch(Ixdatro.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			} catch(global::System.Exception ex) {
+				Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		} //fn: btp_IsAssignable
 		/// <summary>
 		/// bouncer for System.Drawing.Imaging.ImageFlags

@@ -9,7 +9,6 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 	/// <summary>
 	/// Host-facing entry points for ColorMatrix. Every member catches its own exceptions and
 	/// returns a sentinel value, so no managed exception reaches the host through these methods.
-	/// The one exception is btp_IsAssignable, which has no try block.
 	/// </summary>
 	public static class WrpCs_ColorMat_42325840
 	{
@@ -993,13 +992,25 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 			}
 		}
 		/// <summary>
-		/// Returns 1 if the object behind the handle is a ColorMatrix or a subclass, else 0. There
-		/// is no try block here, so an exception from unwrapping the handle is neither caught nor
-		/// reported.
+		/// Returns 1 if the object behind the handle is a ColorMatrix or a subclass, else 0.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is _System___System_Drawing___ColorMatrix) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is _System___System_Drawing___ColorMatrix) ? 1 : 0;
+			}
+			catch (PyInterruptContextException ex)
+			{
+				PyInterruptContextException exPy = ex;
+				return -1;
+			}
+			catch (Exception e)
+			{
+				Exception exception = e;
+				ExchangeHost.ReportException(exception);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Unlike the casts, this uses a hard cast. A wrong type throws InvalidCastException, which

@@ -74,12 +74,25 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 			}
 		}
 		/// <summary>
-		/// Returns 1 or 0. There is no try block, so an exception from unwrapping the handle leaves
-		/// the method.
+		/// Returns 1 or 0, or -1 after a reported error.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is ColorMatrixFlag) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is ColorMatrixFlag) ? 1 : 0;
+			}
+			catch (PyInterruptContextException ex)
+			{
+				PyInterruptContextException exPy = ex;
+				return -1;
+			}
+			catch (Exception e)
+			{
+				Exception exception = e;
+				ExchangeHost.ReportException(exception);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Uses a hard unboxing cast. A wrong type throws, is reported, and returns 0, so for this

@@ -393,9 +393,20 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            // There is no try/catch, so exceptions reach the caller and are not reported.
-            var arg_value = GenericMarshaler.ToNotNullInstance(arg_0);
-            return arg_value is global::System.Drawing.Imaging.MetaHeader ? 1 : 0;
+            try
+            {
+                var arg_value = GenericMarshaler.ToNotNullInstance(arg_0);
+                return arg_value is global::System.Drawing.Imaging.MetaHeader ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -470,13 +470,24 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
         }
 
         /// <summary>
-        /// There is no try/catch here, so any exception from ToNotNullInstance reaches the caller
-        /// directly and is not reported to the host. The result is 1 only for a MetafileHeader.
+        /// The result is 1 only for a MetafileHeader.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            var arg_value = GenericMarshaler.ToNotNullInstance(arg_0);
-            return arg_value is global::System.Drawing.Imaging.MetafileHeader ? 1 : 0;
+            try
+            {
+                var arg_value = GenericMarshaler.ToNotNullInstance(arg_0);
+                return arg_value is global::System.Drawing.Imaging.MetafileHeader ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -66,10 +66,20 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            // There is no try/catch, so an exception from ToNotNullInstance reaches the caller and
-            // is not reported to the host.
-            var arg_value = GenericMarshaler.ToNotNullInstance(arg_0);
-            return arg_value is global::System.Drawing.Imaging.MetafileFrameUnit ? 1 : 0;
+            try
+            {
+                var arg_value = GenericMarshaler.ToNotNullInstance(arg_0);
+                return arg_value is global::System.Drawing.Imaging.MetafileFrameUnit ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(global::System.IntPtr arg_0, int* argOut_1)

@@ -269,12 +269,21 @@ public static class WrpCs_BitmapDa_A75607BE
 		}
 	}
 
-	/// <summary>
-	/// This is not wrapped in try/catch, unlike the other entry points.
-	/// </summary>
 	public static int btp_IsAssignable(System.IntPtr arg_0)
 	{
-		return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Imaging.BitmapData ? 1 : 0;
+		try
+		{
+			return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Imaging.BitmapData ? 1 : 0;
+		}
+		catch (Ixdatro.WrpGen.Interop.PyInterruptContextException ex_PyInterrupt)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// A forced cast: a wrong type throws, which is reported, and returns 0.

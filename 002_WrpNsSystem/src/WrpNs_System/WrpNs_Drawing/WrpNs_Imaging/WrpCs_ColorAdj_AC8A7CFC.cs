@@ -63,7 +63,19 @@ public static class WrpCs_ColorAdj_AC8A7CFC
 
 	public static int btp_IsAssignable(System.IntPtr arg_0)
 	{
-		return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Imaging.ColorAdjustType ? 1 : 0;
+		try
+		{
+			return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Imaging.ColorAdjustType ? 1 : 0;
+		}
+		catch (Ixdatro.WrpGen.Interop.PyInterruptContextException ex_PyInterrupt)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// Unboxing a value that is not a ColorAdjustType throws, and the result is 0 after the report.

@@ -62,7 +62,19 @@ public static class WrpCs_ColorCha_EEA5E04E
 
 	public static int btp_IsAssignable(System.IntPtr arg_0)
 	{
-		return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Imaging.ColorChannelFlag ? 1 : 0;
+		try
+		{
+			return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Imaging.ColorChannelFlag ? 1 : 0;
+		}
+		catch (Ixdatro.WrpGen.Interop.PyInterruptContextException ex_PyInterrupt)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// Unboxing throws if the object is not a ColorChannelFlag, and 0 is returned after the report.

@@ -64,15 +64,23 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
             }
          }
 
-         /// <summary>
-         /// There is no try block here, so a failure in ToNotNullInstance is not converted into a
-         /// status code.
-         /// </summary>
          [UnmanagedCallersOnly]
          public static int btp_IsAssignable(IntPtr arg_0)
          {
-               var loObj = GenericMarshaler.ToNotNullInstance(arg_0);
-               return loObj is System.Drawing.Imaging.ColorMapType ? 1 : 0;
+               try
+               {
+                  var loObj = GenericMarshaler.ToNotNullInstance(arg_0);
+                  return loObj is System.Drawing.Imaging.ColorMapType ? 1 : 0;
+               }
+               catch (PyInterruptContextException loEx)
+               {
+                  return -1;
+               }
+               catch (Exception loEx)
+               {
+                  ExchangeHost.ReportException(loEx);
+                  return -1;
+               }
          }
 
 
@@ -319,10 +327,20 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
          [UnmanagedCallersOnly]
          public static int btp_IsAssignable(IntPtr arg_0)
          {
-               var loObj = GenericMarshaler.ToNotNullInstance(arg_0);
-               // There is no try block here, so a failure in ToNotNullInstance is not converted
-               // into a status code.
-               return loObj is System.Drawing.Imaging.ColorMap ? 1 : 0;
+               try
+               {
+                  var loObj = GenericMarshaler.ToNotNullInstance(arg_0);
+                  return loObj is System.Drawing.Imaging.ColorMap ? 1 : 0;
+               }
+               catch (PyInterruptContextException loEx)
+               {
+                  return -1;
+               }
+               catch (Exception loEx)
+               {
+                  ExchangeHost.ReportException(loEx);
+                  return -1;
+               }
          }
 
 

@@ -101,8 +101,16 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging {
 
         // check if System.Object is or inherits from System.Drawing.Imaging.ColorPalette
         public static int btp_IsAssignable(IntPtr arg_0) {
-            // This has no try block, so marshaler exceptions are not turned into a status code.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Imaging.ColorPalette ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Imaging.ColorPalette ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         // reinterpret System.Object as System.Drawing.Imaging.ColorPalette

@@ -56,8 +56,16 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging {
 
         // check if System.Object is or inherits from System.Drawing.Imaging.EmfPlusRecordType
         public static int btp_IsAssignable(IntPtr arg_0) {
-            // Exceptions are not caught here, unlike in the other entry points.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Imaging.EmfPlusRecordType ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Imaging.EmfPlusRecordType ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         // reinterpret System.Object as System.Drawing.Imaging.EmfPlusRecordType

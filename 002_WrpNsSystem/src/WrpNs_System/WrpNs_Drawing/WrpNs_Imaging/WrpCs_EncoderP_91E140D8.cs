@@ -445,15 +445,21 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
                 return -1;
             }
         }
-        /// <summary>
-        /// Not wrapped in try/catch, so an exception from ToNotNullInstance propagates to the
-        /// caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return((GenericMarshaler.ToNotNullInstance(arg_0) is EncoderParameter)
-                ? (1)
-                : (0));
+            try
+            {
+                return((GenericMarshaler.ToNotNullInstance(arg_0) is EncoderParameter)
+                    ? (1)
+                    : (0));
+            }catch(PyInterruptContextException)
+            {
+                return -1;
+            }catch(Exception rex)
+            {
+                ExchangeHost.ReportException(rex);
+                return -1;
+            }
         }
         /// <summary>
         /// A hard cast: a handle of the wrong type throws, gets reported, and yields 0; nothing is

@@ -59,14 +59,21 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
                 return -1;
             }
         }
-        /// <summary>
-        /// No try/catch, so exceptions reach the caller directly.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return((GenericMarshaler.ToNotNullInstance(arg_0) is EncoderParameterValueType)
-                ? (1)
-                : (0));
+            try
+            {
+                return((GenericMarshaler.ToNotNullInstance(arg_0) is EncoderParameterValueType)
+                    ? (1)
+                    : (0));
+            }catch(PyInterruptContextException)
+            {
+                return -1;
+            }catch(Exception rex)
+            {
+                ExchangeHost.ReportException(rex);
+                return -1;
+            }
         }
         /// <summary>
         /// Unboxing cast: only a boxed EncoderParameterValueType passes; anything else throws, is

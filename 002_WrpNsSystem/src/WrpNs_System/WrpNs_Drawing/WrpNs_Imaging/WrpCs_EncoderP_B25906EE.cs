@@ -137,14 +137,21 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
                 return -1;
             }
         }
-        /// <summary>
-        /// No exception handling; failures propagate.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return((GenericMarshaler.ToNotNullInstance(arg_0) is EncoderParameters)
-                ? (1)
-                : (0));
+            try
+            {
+                return((GenericMarshaler.ToNotNullInstance(arg_0) is EncoderParameters)
+                    ? (1)
+                    : (0));
+            }catch(PyInterruptContextException)
+            {
+                return -1;
+            }catch(Exception rex)
+            {
+                ExchangeHost.ReportException(rex);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong handle type throws inside the cast and is reported; argOut_1 stays unwritten and

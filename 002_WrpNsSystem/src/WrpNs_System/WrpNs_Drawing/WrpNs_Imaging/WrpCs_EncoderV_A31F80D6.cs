@@ -59,14 +59,21 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
                 return -1;
             }
         }
-        /// <summary>
-        /// No try/catch here, unlike the other entry points.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return((GenericMarshaler.ToNotNullInstance(arg_0) is EncoderValue)
-                ? (1)
-                : (0));
+            try
+            {
+                return((GenericMarshaler.ToNotNullInstance(arg_0) is EncoderValue)
+                    ? (1)
+                    : (0));
+            }catch(PyInterruptContextException)
+            {
+                return -1;
+            }catch(Exception rex)
+            {
+                ExchangeHost.ReportException(rex);
+                return -1;
+            }
         }
         /// <summary>
         /// Unbox to EncoderValue; other boxed types, including other enums, throw and yield 0.

@@ -218,12 +218,15 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging {
                 return -1;
             }
         }
-        /// <summary>
-        /// There is no try block here, so any exception from resolving the handle escapes to the
-        /// caller instead of being reported.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Imaging.Encoder ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Imaging.Encoder ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast is unchecked. A handle to another type throws InvalidCastException, which is

@@ -108,11 +108,15 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging {
                 return -1;
             }
         }
-        /// <summary>
-        /// This has no exception handling, unlike the other entry points.
-        /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Imaging.FrameDimension ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Imaging.FrameDimension ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// A handle of the wrong type makes the cast throw, which is reported and gives 0.

@@ -205,10 +205,15 @@ public static class WrpCs_ImageFor_880E0B3C {
     
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public static int btp_IsAssignable(nint arg_0) {
-        // Null, or an object of another type, gives 0. This method does no exception handling of
-        // its own.
-        return GenericMarshaler.ToNotNullInstance(arg_0) is
-               ImageFormat ? 1 : 0;
+        try {
+            // An object of another type gives 0.
+            return GenericMarshaler.ToNotNullInstance(arg_0) is
+                   ImageFormat ? 1 : 0;
+        }
+        catch(PyInterruptContextException) { return -1; }
+        catch(Exception exc) { ExchangeHost.ReportException(exc); return -1;
+        }
+        finally { }
     }
     
     [UnmanagedCallersOnly]
@@ -291,8 +296,14 @@ public static class WrpCs_ImageLoc_7313FE18 {
     
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public static int btp_IsAssignable(nint arg_0) {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is
-               ImageLockMode ? 1 : 0;
+        try {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is
+                   ImageLockMode ? 1 : 0;
+        }
+        catch(PyInterruptContextException) { return -1; }
+        catch(Exception exc) { ExchangeHost.ReportException(exc); return -1;
+        }
+        finally { }
     }
     
     [UnmanagedCallersOnly]
@@ -403,8 +414,14 @@ public static class WrpCs_Metafile_2707B8E1 {
     
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public static int btp_IsAssignable(nint arg_0) {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is
-               MetafileType ? 1 : 0;
+        try {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is
+                   MetafileType ? 1 : 0;
+        }
+        catch(PyInterruptContextException) { return -1; }
+        catch(Exception exc) { ExchangeHost.ReportException(exc); return -1;
+        }
+        finally { }
     }
     
     [UnmanagedCallersOnly]
@@ -595,9 +612,15 @@ public static class WrpCs_Metafile_BFDACD80 {
     
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public static int btp_IsAssignable(nint arg_0) {
-        // Null and other types give 0. Subclasses of Metafile would match the pattern test.
-        return GenericMarshaler.ToNotNullInstance(arg_0) is
-               Metafile ? 1 : 0;
+        try {
+            // Other types give 0. Subclasses of Metafile would match the pattern test.
+            return GenericMarshaler.ToNotNullInstance(arg_0) is
+                   Metafile ? 1 : 0;
+        }
+        catch(PyInterruptContextException) { return -1; }
+        catch(Exception exc) { ExchangeHost.ReportException(exc); return -1;
+        }
+        finally { }
     }
     
     [UnmanagedCallersOnly]

@@ -237,8 +237,20 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
         public static int
         btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            object objDst = WrpGen_Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            return objDst is global::System.Drawing.Imaging.PropertyItem ? +1 : 0;
+            try
+            {
+                object objDst = WrpGen_Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                return objDst is global::System.Drawing.Imaging.PropertyItem ? +1 : 0;
+            }
+            catch (WrpGen_Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception exc)
+            {
+                WrpGen_Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int

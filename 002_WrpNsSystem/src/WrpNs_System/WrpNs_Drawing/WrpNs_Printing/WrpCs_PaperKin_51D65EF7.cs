@@ -54,9 +54,20 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Printing
 		
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			// This has no try block, so resolution errors are not reported here.
-			if (GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PaperKind) { return 1; }
-			return 0;
+			try
+			{
+				if (GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PaperKind) { return 1; }
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 		public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)

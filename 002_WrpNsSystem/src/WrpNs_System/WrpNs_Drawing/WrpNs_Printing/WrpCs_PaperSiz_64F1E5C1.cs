@@ -167,11 +167,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Printing
                 return -1;
             }
         }
-        /// <summary>
-        /// This has no try block, so any exception thrown by the marshaler goes straight back to
-        /// the caller unreported.
-        /// </summary>
-        public static int btp_IsAssignable(nint arg_0) { return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PaperSize ? 1 : 0; }
+        public static int btp_IsAssignable(nint arg_0) { try { return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PaperSize ? 1 : 0; } catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
         /// <summary>
         /// The cast here is unchecked, so an object of the wrong type throws InvalidCastException,
         /// which is reported and gives 0.

@@ -130,10 +130,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Printing
                 return -1;
             }
         }
-        /// <summary>
-        /// This has no try block, so marshaler exceptions are not caught here.
-        /// </summary>
-        public static int btp_IsAssignable(nint arg_0) { return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PrinterSettings.PaperSizeCollection ? 1 : 0; }
+        public static int btp_IsAssignable(nint arg_0) { try { return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PrinterSettings.PaperSizeCollection ? 1 : 0; } catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) { try { *argOut_1 = GenericMarshaler.FromObjInstance((global::System.Drawing.Printing.PrinterSettings.PaperSizeCollection)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return 1; } catch (PyInterruptContextException) { return 0; }
             catch (Exception ex)
             {

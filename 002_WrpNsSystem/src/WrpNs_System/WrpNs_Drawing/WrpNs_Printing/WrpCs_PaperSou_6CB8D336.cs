@@ -63,7 +63,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Printing
                 return -1;
             }
         }
-        public static int btp_IsAssignable(nint arg_0) { return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PaperSourceKind ? 1 : 0; }
+        public static int btp_IsAssignable(nint arg_0) { try { return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PaperSourceKind ? 1 : 0; } catch (PyInterruptContextException) { return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; } }
         /// <summary>
         /// Unboxing a value that isn't a PaperSourceKind throws, which is reported and gives 0.
         /// </summary>

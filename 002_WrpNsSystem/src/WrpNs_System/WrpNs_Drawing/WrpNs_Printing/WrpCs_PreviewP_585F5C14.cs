@@ -225,13 +225,16 @@ public static unsafe int btp_CastAs(
 }
 
 
-/// <summary>
-/// No try block: a failing handle lookup throws straight to the caller.
-/// </summary>
 public static int btp_IsAssignable(nint arg_0)
 {
-	return (GenericMarshaler.ToNotNullInstance(arg_0) as
-		global::System.Drawing.Printing.PreviewPrintController) != null ? 1 : 0;
+	try {
+		return (GenericMarshaler.ToNotNullInstance(arg_0) as
+			global::System.Drawing.Printing.PreviewPrintController) != null ? 1 : 0;
+	}
+	catch (PyInterruptContextException eInterrupt) {
+		return -1;
+	}
+	catch (Exception e) {  ExchangeHost.ReportException(e); return -1; }
 }
 
 

@@ -52,8 +52,12 @@ public static unsafe int btp_CastAs(
 /// </summary>
 public static int btp_IsAssignable(nint arg_0)
 {
-	return GenericMarshaler.ToNotNullInstance(arg_0) is
-		global::System.Drawing.Printing.PrintAction ? 1 : 0;
+	try {
+		return GenericMarshaler.ToNotNullInstance(arg_0) is
+			global::System.Drawing.Printing.PrintAction ? 1 : 0;
+	}
+	catch (PyInterruptContextException eInterrupt) { return -1; }
+	catch (Exception e) {  ExchangeHost.ReportException(e); return -1; }
 }
 
 

@@ -117,12 +117,21 @@ public static unsafe class WrpCs_PrintEve_DD1FE2B9
         }
     }
 
-    /// <summary>
-    /// This method has no exception handling. A failure in resolving the handle is not caught here.
-    /// </summary>
     public static System.Int32 btp_IsAssignable(nint arg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PrintEventArgs ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PrintEventArgs ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return (System.Int32)(-1);
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return (System.Int32)(-1);
+        }
     }
 
     /// <summary>

@@ -259,12 +259,21 @@ public static unsafe class WrpCs_PrintPag_D619E7E3
         }
     }
 
-    /// <summary>
-    /// This method has no try/catch, so exceptions are not caught or reported here.
-    /// </summary>
     public static System.Int32 btp_IsAssignable(nint arg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PrintPageEventArgs ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PrintPageEventArgs ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return (System.Int32)(-1);
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return (System.Int32)(-1);
+        }
     }
 
     /// <summary>

@@ -66,12 +66,21 @@ public static unsafe class WrpCs_PrintRan_895384F2
         }
     }
 
-    /// <summary>
-    /// This method has no exception handling, unlike the other members.
-    /// </summary>
     public static System.Int32 btp_IsAssignable(nint arg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PrintRange ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PrintRange ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return (System.Int32)(-1);
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return (System.Int32)(-1);
+        }
     }
 
     public static System.Int32 btp_ReInterpretObj(nint arg_0, System.Int32* argOut_1)

@@ -267,9 +267,20 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Printing
         */
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No exception handler, so conversion failures propagate out of this entry point.
-            PrinterSettings.PrinterResolutionCollection castAsObj = GenericMarshaler.ToNotNullInstance(arg_0) as PrinterSettings.PrinterResolutionCollection;
-            return castAsObj is not null ? 1 : 0;
+            try
+            {
+                PrinterSettings.PrinterResolutionCollection castAsObj = GenericMarshaler.ToNotNullInstance(arg_0) as PrinterSettings.PrinterResolutionCollection;
+                return castAsObj is not null ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /**@py:Wrpmethod

@@ -87,8 +87,19 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Printing
         */
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No exception handler; conversion failures propagate out of this entry point.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is PrinterResolutionKind ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is PrinterResolutionKind ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /**@py:Wrpenum

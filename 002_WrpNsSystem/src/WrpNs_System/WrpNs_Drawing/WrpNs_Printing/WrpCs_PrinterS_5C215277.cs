@@ -1017,13 +1017,23 @@ public static class WrpCs_PrinterS_5C215277
     /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-        // This method has no try block, so any exception from resolving the handle is not caught
-        // here and would cross the native boundary.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is PrinterSettings)
+        try
         {
-            return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is PrinterSettings)
+            {
+                return 1;
+            }
+            return 0;
         }
-        return 0;
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     /// <summary>
     /// Type reinterpret from 'handle as type', type: 'System.Drawing.Printing.PrinterSettings'.

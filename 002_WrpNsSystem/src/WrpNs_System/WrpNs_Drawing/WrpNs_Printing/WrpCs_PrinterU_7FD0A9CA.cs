@@ -75,13 +75,23 @@ public static class WrpCs_PrinterU_7FD0A9CA
     /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-        // As in the settings wrapper, this method has no try block, so exceptions from resolving
-        // the handle are not caught here.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is PrinterUnit)
+        try
         {
-            return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is PrinterUnit)
+            {
+                return 1;
+            }
+            return 0;
         }
-        return 0;
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     /// <summary>
     /// Type reinterpret from 'handle as type', type: 'System.Drawing.Printing.PrinterUnit'.

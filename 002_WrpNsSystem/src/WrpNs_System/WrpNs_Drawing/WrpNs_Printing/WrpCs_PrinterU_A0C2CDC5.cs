@@ -193,13 +193,21 @@ public static unsafe class WrpCs_PrinterU_A0C2CDC5
         }
     }
 
-    /// <summary>
-    /// This method has no try/catch, so any exception from resolving the handle is not caught or
-    /// reported here.
-    /// </summary>
     public static System.Int32 btp_IsAssignable(nint arg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PrinterUnitConvert ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.PrinterUnitConvert ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return (System.Int32)(-1);
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return (System.Int32)(-1);
+        }
     }
 
     /// <summary>

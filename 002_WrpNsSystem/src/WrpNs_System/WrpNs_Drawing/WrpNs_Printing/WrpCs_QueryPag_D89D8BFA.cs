@@ -131,8 +131,19 @@ public static unsafe class WrpCs_QueryPag_D89D8BFA
 
     public static System.Int32 btp_IsAssignable(nint arg_0)
     {
-        // This method has no try/catch, so errors are not reported here.
-        return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.QueryPageSettingsEventArgs ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Printing.QueryPageSettingsEventArgs ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return (System.Int32)(-1);
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return (System.Int32)(-1);
+        }
     }
 
     /// <summary>

@@ -168,12 +168,21 @@ public static class WrpCs_Standard_B906A70F
 		}
 	}
 
-	/// <summary>
-	/// This runs without a try block, so any exception from the marshaler is not caught here.
-	/// </summary>
 	public static int btp_IsAssignable(System.IntPtr arg_0)
 	{
-		return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Printing.StandardPrintController ? 1 : 0;
+		try
+		{
+			return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Printing.StandardPrintController ? 1 : 0;
+		}
+		catch (Ixdatro.WrpGen.Interop.PyInterruptContextException ex_PyInterrupt)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// This is a forced cast: a wrong type throws and returns 0 after reporting, where CastAs would

@@ -195,12 +195,21 @@ public static class WrpCs_StringCo_D4AAC971
 		}
 	}
 
-	/// <summary>
-	/// The type test is not guarded, so an exception from the marshaler is not caught here.
-	/// </summary>
 	public static int btp_IsAssignable(System.IntPtr arg_0)
 	{
-		return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Printing.PrinterSettings.StringCollection ? 1 : 0;
+		try
+		{
+			return Ixdatro.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Printing.PrinterSettings.StringCollection ? 1 : 0;
+		}
+		catch (Ixdatro.WrpGen.Interop.PyInterruptContextException ex_PyInterrupt)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			Ixdatro.WrpGen.Interop.ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// A failed cast reports the exception and returns 0, unlike CastAs, where a mismatch returns 0

@@ -52,12 +52,18 @@ public static class WrpCs_GenericF_19D4211A {
         }
     }
     /// <summary>
-    /// There is no try block, so a failure in ToNotNullInstance propagates straight to the caller
-    /// instead of being reported. The result is 1 only for a boxed GenericFontFamilies.
+    /// The result is 1 only for a boxed GenericFontFamilies.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0) {
-        var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return obj0 is GenericFontFamilies ? 1 : 0;
+        try {
+            var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return obj0 is GenericFontFamilies ? 1 : 0;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception x) {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1) {
         try {
@@ -155,8 +161,15 @@ public static class WrpCs_HotkeyPr_F7D8B9A5 {
         }
     }
     public static int btp_IsAssignable(IntPtr arg_0) {
-        var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return obj0 is HotkeyPrefix ? 1 : 0;
+        try {
+            var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return obj0 is HotkeyPrefix ? 1 : 0;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception x) {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1) {
         try {
@@ -270,8 +283,15 @@ public static class WrpCs_Installe_6EFB964F {
         }
     }
     public static int btp_IsAssignable(IntPtr arg_0) {
-        var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return obj0 is InstalledFontCollection ? 1 : 0;
+        try {
+            var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return obj0 is InstalledFontCollection ? 1 : 0;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception x) {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     /// <summary>
     /// A handle to any other type throws InvalidCastException here, which is reported, and 0 is
@@ -372,8 +392,15 @@ public static class WrpCs_PrivateF_B36E5C9A {
         }
     }
     public static int btp_IsAssignable(IntPtr arg_0) {
-        var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return obj0 is PrivateFontCollection ? 1 : 0;
+        try {
+            var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return obj0 is PrivateFontCollection ? 1 : 0;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception x) {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {
         try {
@@ -441,8 +468,15 @@ public static class WrpCs_TextRend_6F9304AD {
         }
     }
     public static int btp_IsAssignable(IntPtr arg_0) {
-        var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return obj0 is TextRenderingHint ? 1 : 0;
+        try {
+            var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return obj0 is TextRenderingHint ? 1 : 0;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception x) {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1) {
         try {
@@ -535,8 +569,15 @@ public static class WrpCs_Duplex_77347FAE {
         }
     }
     public static int btp_IsAssignable(IntPtr arg_0) {
-        var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return obj0 is Duplex ? 1 : 0;
+        try {
+            var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return obj0 is Duplex ? 1 : 0;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception x) {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1) {
         try {
@@ -645,8 +686,15 @@ public static class WrpCs_InvalidP_EF51BAC2 {
         }
     }
     public static int btp_IsAssignable(IntPtr arg_0) {
-        var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return obj0 is InvalidPrinterException ? 1 : 0;
+        try {
+            var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return obj0 is InvalidPrinterException ? 1 : 0;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception x) {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {
         try {
@@ -730,8 +778,15 @@ public static class WrpCs_MarginsC_12CAAF17 {
         }
     }
     public static int btp_IsAssignable(IntPtr arg_0) {
-        var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
-        return obj0 is MarginsConverter ? 1 : 0;
+        try {
+            var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            return obj0 is MarginsConverter ? 1 : 0;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception x) {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {
         try {

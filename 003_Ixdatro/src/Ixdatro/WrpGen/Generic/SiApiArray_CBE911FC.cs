@@ -502,10 +502,22 @@ public static unsafe partial class SiApiArray_CBE911FC
         }
     }
 
-    /// <summary>
-    /// Has no try/catch, so an exception from the marshaler leaves this method.
-    /// </summary>
-    public static int btp_IsAssignable(nint arg_0) => GenericMarshaler.ToNotNullInstance(arg_0) is string[] ? 1 : 0;
+    public static int btp_IsAssignable(nint arg_0)
+    {
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is string[] ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
+    }
 
     public static int btp_ReInterpretObj(nint arg_0, void** argOut_1)
     {

@@ -79,5 +79,19 @@ public static unsafe class SiApiArray_F372CE9B
     }
 
     public static int btp_IsAssignable(nint arg_0)
-        => GenericMarshaler.ToNotNullInstance(arg_0) is object[] ? 1 : 0;
+    {
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is object[] ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
+    }
 }

@@ -109,10 +109,22 @@ public static unsafe class SiApiEnumerator_C6480AB9
         }
     }
 
-    /// <summary>
-    /// Has no exception handling, so a failure in the marshaler leaves this method.
-    /// </summary>
-    public static int btp_IsAssignable(VariantArg* arg_0) => GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Type> ? 1 : 0;
+    public static int btp_IsAssignable(VariantArg* arg_0)
+    {
+        try
+        {
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Type> ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
+    }
 
     /// <summary>
     /// Returns the Type object for IEnumerator&lt;Type&gt;, so the Python side can compare it

@@ -745,17 +745,26 @@ namespace Ixdatro.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Has no exception handler, so any failure in ToNotNullInstance propagates to the caller.
-        /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj is Type[])
+            try
             {
-                return 1;
+                object obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj is Type[])
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exp)
+            {
+                ExchangeHost.ReportException(exp);
+                return -1;
+            }
         }
 
         /// <summary>

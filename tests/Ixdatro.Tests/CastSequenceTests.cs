@@ -83,11 +83,17 @@ public unsafe class CastSequenceTests : HostTest
         Assert.Equal(-1, castAs(0, &res));
         var none = default(VariantArg);
         Assert.Equal((int)CastResult.ErrorOccurred, WrpCs_Object_F372CE9B.btp_CastAs(&none, &res));
+        // Is-assignable of null is reported and gives -1 as well, by handle and by variant.
+        delegate* unmanaged[Cdecl]<nint, int> isOptions = &Options.btp_IsAssignable;
+        Assert.Equal(-1, isOptions(0));
+        Assert.Equal(-1, WrpCs_Pen_337548DB.btp_IsAssignable(0));
+        Assert.Equal(-1, SiApiEnumerator_CBE911FC.btp_IsAssignable(&none));
         // A variant of an unknown kind.
         var bad = new VariantArg { Kind = 9 };
         Assert.Equal((int)CastResult.ErrorOccurred, WrpCs_Object_F372CE9B.btp_CastTo(&bad, &res));
         Assert.Equal(
-            new[] { "System.InvalidCastException", "System.ArgumentNullException", "System.ArgumentNullException", "System.ArgumentOutOfRangeException" },
+            new[] { "System.InvalidCastException" }
+                .Concat(Enumerable.Repeat("System.ArgumentNullException", 5)).Append("System.ArgumentOutOfRangeException"),
             Host.Errors.Select(e => e.Type));
     }
 

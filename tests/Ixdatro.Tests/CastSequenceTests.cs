@@ -12,7 +12,7 @@ using Ints = Ixdatro.WrpGen.Generic.SiApiArray_A4A29720;
 namespace Ixdatro.Tests;
 
 /// <summary>
-/// D2 and D3: the btp_* casts of each part, .NET arrays as host sequences, host lists read into
+/// The btp_* casts of each part, .NET arrays as host sequences, host lists read into
 /// arrays, and enumerators walked to the end.
 /// </summary>
 public unsafe class CastSequenceTests : HostTest

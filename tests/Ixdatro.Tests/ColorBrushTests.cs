@@ -9,7 +9,7 @@ using WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D;
 namespace Ixdatro.Tests;
 
 /// <summary>
-/// B1 and B2: colours, colour arrays, pens and brushes. Colours cross as ARGB structs, so a
+/// Colours, colour arrays, pens and brushes. Colours cross as ARGB structs, so a
 /// known, named or system colour comes back as its ARGB value.
 /// </summary>
 public unsafe class ColorBrushTests : HostTest

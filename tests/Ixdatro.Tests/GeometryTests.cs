@@ -10,7 +10,7 @@ using Iterator = WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D.WrpCs_Graphics_0AD13
 namespace Ixdatro.Tests;
 
 /// <summary>
-/// B6 and B7: geometry (the drawing structs, Region, Matrix, GraphicsPath and its iterator) and
+/// Geometry (the drawing structs, Region, Matrix, GraphicsPath and its iterator) and
 /// colour adjustment applied when drawing an image.
 /// </summary>
 public unsafe class GeometryTests : HostTest

@@ -11,7 +11,7 @@ using WrpNs_System.WrpNs_Drawing.WrpNs_Text;
 namespace Ixdatro.Tests;
 
 /// <summary>
-/// B3, B4 and B5: drawing on a Bitmap, saving and loading images, and text and fonts.
+/// Drawing on a Bitmap, saving and loading images, and text and fonts.
 /// </summary>
 public unsafe class GraphicsImageFontTests : HostTest
 {

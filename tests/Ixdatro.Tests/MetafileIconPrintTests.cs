@@ -11,7 +11,7 @@ using WrpNs_System.WrpNs_Drawing.WrpNs_Printing;
 namespace Ixdatro.Tests;
 
 /// <summary>
-/// B8 metafiles, B9 icons and B10 printing, on the real System.Drawing and the cups-pdf printer.
+/// Metafiles, icons and printing, on the real System.Drawing and the cups-pdf printer.
 /// </summary>
 public unsafe class MetafileIconPrintTests : HostTest
 {

@@ -10,7 +10,7 @@ using WrpNs_Ixdatro;
 namespace Ixdatro.Tests;
 
 /// <summary>
-/// A1-A10: the presentation jobs, through the 001 wrappers and the stand-in library, on decks
+/// The presentation jobs, through the 001 wrappers and the stand-in library, on decks
 /// written to a temp folder here.
 /// </summary>
 public unsafe class PresentationTests : HostTest, IDisposable

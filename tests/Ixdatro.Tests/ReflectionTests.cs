@@ -7,7 +7,7 @@ using E = WrpNs_Ixdatro.WrpNs_PyReflection.WrpCs_Enum_B52C6CAD;
 namespace Ixdatro.Tests;
 
 /// <summary>
-/// C1 and C2: types looked up, read and made, and enums parsed, made and read, from the host.
+/// Types looked up, read and made, and enums parsed, made and read, from the host.
 /// </summary>
 public unsafe class ReflectionTests : HostTest
 {

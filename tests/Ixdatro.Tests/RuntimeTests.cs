@@ -6,7 +6,7 @@ using WrpNs_Ixdatro.WrpNs_PyReflection;
 namespace Ixdatro.Tests;
 
 /// <summary>
-/// D1 and D4: the object services the start hands over, and errors reaching the host.
+/// The object services the start hands over, and errors reaching the host.
 /// </summary>
 public unsafe class RuntimeTests : HostTest
 {

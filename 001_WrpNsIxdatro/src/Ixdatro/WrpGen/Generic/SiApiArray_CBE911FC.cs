@@ -49,11 +49,11 @@ public static partial class SiApiArray_CBE911FC
     /// </summary>
     internal static unsafe string?[] ToProtoArray( VariantArg* arg, PyExceptionOrigin origin )
     {
-        if (arg->Kind == 0)
+        if (arg->Kind == VariantKind.Untyped)
             return (string?[]) GenericMarshaler.ToObjInstance( arg->Value )!;
-        if (arg->Kind == 2)
+        if (arg->Kind == VariantKind.PyList)
             return CreateArrayFromPyList( arg->Value, origin );
-        if (arg->Kind == 3)
+        if (arg->Kind == VariantKind.PyTuple)
             return CreateArrayFromPySequence( arg->Value, origin );
         throw new NotSupportedException();
     }

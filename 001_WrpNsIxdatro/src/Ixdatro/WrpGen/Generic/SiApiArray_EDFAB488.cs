@@ -162,7 +162,7 @@ public static class SiApiArray_EDFAB488
             var dst = (SlideText[]) GCHandle.FromIntPtr( listPtr ).Target!;
             // A nonzero kind means the handle holds a struct wrapper, so its inner Target is used
             // as the source.
-            object? src = srcPtr->Kind != 0
+            object? src = srcPtr->Kind != VariantKind.Untyped
                 ? ((ISiApiStruct) GCHandle.FromIntPtr( srcPtr->Value ).Target!).Target
                 : GCHandle.FromIntPtr( srcPtr->Value ).Target;
             // Assigning a slice from the array to itself is handled as a whole-array copy or

@@ -340,7 +340,7 @@ namespace Ixdatro.WrpGen.Generic
                     // SctBindings creates for CharacterRange. Any other Kind is read as a boxed
                     // CharacterRange, and an unexpected target type throws an InvalidCastException
                     // here.
-                    value = vArg.Kind == 1
+                    value = vArg.Kind == VariantKind.Instance
                         ? ((SiApiStruct<CharacterRange>)GCHandle.FromIntPtr(vArg.Value).Target!).Value
                         : (CharacterRange)GCHandle.FromIntPtr(vArg.Value).Target!;
                 }

@@ -182,7 +182,7 @@ public static class SiApiArray_0B12C88A
             { arr = (ImageCodecInfo[])GCHandle.FromIntPtr(listPtr).Target; }
             // A nonzero Kind means the handle wraps an ISiApiStruct, and its Target is unwrapped
             // to get the real source.
-            object? value = ((*srcPtr).Kind != 0) ?
+            object? value = ((*srcPtr).Kind != VariantKind.Untyped) ?
                 ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                 GCHandle.FromIntPtr((*srcPtr).Value).Target;
             // When the source is this same array, enumerating it while writing would read values

@@ -175,7 +175,7 @@ public static class SiApiArray_2A1D6ECF
             { arr = (PointF[])GCHandle.FromIntPtr(listPtr).Target; }
             // A host list or sequence is read into a new array. Any other nonzero Kind means the
             // handle wraps an ISiApiStruct, whose Target holds the real source.
-            object? value = ((*srcPtr).Kind == 2 || (*srcPtr).Kind == 3) ? ToProtoArray(srcPtr, PyExceptionOrigin.PyInterrupt) : ((*srcPtr).Kind != 0) ?
+            object? value = ((*srcPtr).Kind == VariantKind.PyList || (*srcPtr).Kind == VariantKind.PyTuple) ? ToProtoArray(srcPtr, PyExceptionOrigin.PyInterrupt) : ((*srcPtr).Kind != VariantKind.Untyped) ?
                 ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                 GCHandle.FromIntPtr((*srcPtr).Value).Target;
             // Self-assignment is handled without enumerating, because enumerating the array while

@@ -49,9 +49,9 @@ namespace Ixdatro.WrpGen.Generic
         /// </summary>
         internal static PaperSize[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0) return (PaperSize[])GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == 2) return CreateArrayFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == 3) return CreateArrayFromPySequence((*arg).Value, origin);
+            if ((*arg).Kind == VariantKind.Untyped) return (PaperSize[])GenericMarshaler.ToObjInstance((*arg).Value);
+            if ((*arg).Kind == VariantKind.PyList) return CreateArrayFromPyList((*arg).Value, origin);
+            if ((*arg).Kind == VariantKind.PyTuple) return CreateArrayFromPySequence((*arg).Value, origin);
             throw new NotImplementedException();
         }
 

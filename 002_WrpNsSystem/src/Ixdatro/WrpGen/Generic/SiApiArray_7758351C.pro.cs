@@ -48,9 +48,9 @@ namespace Ixdatro.WrpGen.Generic
         /// </summary>
         internal static PrinterResolution[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0) return (PrinterResolution[])GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == 2) return CreateArrayFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == 3) return CreateArrayFromPySequence((*arg).Value, origin);
+            if ((*arg).Kind == VariantKind.Untyped) return (PrinterResolution[])GenericMarshaler.ToObjInstance((*arg).Value);
+            if ((*arg).Kind == VariantKind.PyList) return CreateArrayFromPyList((*arg).Value, origin);
+            if ((*arg).Kind == VariantKind.PyTuple) return CreateArrayFromPySequence((*arg).Value, origin);
             throw new NotImplementedException();
         }
 

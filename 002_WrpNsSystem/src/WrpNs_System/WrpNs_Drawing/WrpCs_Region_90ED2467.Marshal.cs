@@ -10,12 +10,9 @@ using Ixdatro.WrpGen.Interop;
 
 namespace WrpNs_System.WrpNs_Drawing;
 
-// namespace [@System@] . [@Drawing@] #7B30F8D7
-// Object [@System.Drawing.Region@] FullName: System.Drawing.Region
 public static class WrpCs_Region_90ED2467
 {
     // constructor #0
-    // METHOD1:[@#ctor@]
     public static IntPtr ctor_000_Region()
     {
     // Every entry point follows one pattern so that no managed exception crosses into the host. A
@@ -43,7 +40,6 @@ public static class WrpCs_Region_90ED2467
     }
 
     // constructor #1
-    // METHOD1:[@#ctor@]
     public static unsafe IntPtr ctor_001_Region(ShlRectangleFObject* arg_0)
     {
     // The rectangle comes in as a pointer to a host struct and is copied into a RectangleF before
@@ -66,7 +62,6 @@ public static class WrpCs_Region_90ED2467
     }
 
     // constructor #2
-    // METHOD1:[@#ctor@]
     public static unsafe IntPtr ctor_002_Region(ShlRectangleObject* arg_0)
     {
     try
@@ -87,7 +82,6 @@ public static class WrpCs_Region_90ED2467
     }
 
     // constructor #3
-    // METHOD1:[@#ctor@]
     public static IntPtr ctor_003_Region(IntPtr arg_0)
     {
     // The handle must refer to a GraphicsPath. Any other type throws InvalidCastException, which
@@ -110,7 +104,6 @@ public static class WrpCs_Region_90ED2467
     }
 
     // constructor #4
-    // METHOD1:[@#ctor@]
     public static IntPtr ctor_004_Region(IntPtr arg_0)
     {
     // The handle must refer to RegionData, such as an object returned by call_000_GetRegionData.
@@ -132,7 +125,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
 
-    // METHOD1:[@Intersect@]
     public static unsafe void call_000_Intersect(IntPtr arg_self, ShlRectangleFObject* arg_0)
     {
     // All combining operations change the region behind arg_self in place and return nothing.
@@ -155,7 +147,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Intersect@]
     public static unsafe void call_001_Intersect(IntPtr arg_self, ShlRectangleObject* arg_0)
     {
     try
@@ -173,7 +164,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Intersect@]
     public static void call_002_Intersect(IntPtr arg_self, IntPtr arg_0)
     {
     try
@@ -191,7 +181,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Intersect@]
     public static void call_003_Intersect(IntPtr arg_self, IntPtr arg_0)
     {
     // Both handles must refer to Region objects. Passing the same handle for both intersects a
@@ -211,7 +200,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Union@]
     public static unsafe void call_000_Union(IntPtr arg_self, ShlRectangleFObject* arg_0)
     {
     try
@@ -229,7 +217,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Union@]
     public static unsafe void call_001_Union(IntPtr arg_self, ShlRectangleObject* arg_0)
     {
     try
@@ -247,7 +234,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Union@]
     public static void call_002_Union(IntPtr arg_self, IntPtr arg_0)
     {
     try
@@ -265,7 +251,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Union@]
     public static void call_003_Union(IntPtr arg_self, IntPtr arg_0)
     {
     try
@@ -283,7 +268,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Xor@]
     public static unsafe void call_000_Xor(IntPtr arg_self, ShlRectangleFObject* arg_0)
     {
     // Xor keeps the area covered by exactly one of the two shapes. Two rectangles that do not
@@ -303,7 +287,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Xor@]
     public static unsafe void call_001_Xor(IntPtr arg_self, ShlRectangleObject* arg_0)
     {
     try
@@ -321,7 +304,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Xor@]
     public static void call_002_Xor(IntPtr arg_self, IntPtr arg_0)
     {
     try
@@ -339,7 +321,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Xor@]
     public static void call_003_Xor(IntPtr arg_self, IntPtr arg_0)
     {
     try
@@ -357,7 +338,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Exclude@]
     public static unsafe void call_000_Exclude(IntPtr arg_self, ShlRectangleFObject* arg_0)
     {
     // Exclude keeps the parts of this region outside the rectangle, for example {0,0,10,10} minus
@@ -377,7 +357,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Exclude@]
     public static unsafe void call_001_Exclude(IntPtr arg_self, ShlRectangleObject* arg_0)
     {
     try
@@ -395,7 +374,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Exclude@]
     public static void call_002_Exclude(IntPtr arg_self, IntPtr arg_0)
     {
     try
@@ -413,7 +391,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Exclude@]
     public static void call_003_Exclude(IntPtr arg_self, IntPtr arg_0)
     {
     try
@@ -431,7 +408,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Complement@]
     public static unsafe void call_000_Complement(IntPtr arg_self, ShlRectangleFObject* arg_0)
     {
     // Complement goes the other way from Exclude: the result is the part of the argument not
@@ -451,7 +427,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Complement@]
     public static unsafe void call_001_Complement(IntPtr arg_self, ShlRectangleObject* arg_0)
     {
     try
@@ -469,7 +444,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Complement@]
     public static void call_002_Complement(IntPtr arg_self, IntPtr arg_0)
     {
     try
@@ -487,7 +461,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Complement@]
     public static void call_003_Complement(IntPtr arg_self, IntPtr arg_0)
     {
     try
@@ -505,7 +478,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Translate@]
     public static void call_000_Translate(IntPtr arg_self, System.Single arg_0, System.Single arg_1)
     {
     // This overload offsets by fractional amounts. Translating by (2.5, -1) moves a region at x=0
@@ -525,7 +497,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Translate@]
     public static void call_001_Translate(IntPtr arg_self, System.Int32 arg_0, System.Int32 arg_1)
     {
     // This integer overload exists so that whole-pixel offsets from the host map directly onto
@@ -545,7 +516,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool call_000_IsVisible(IntPtr arg_self, System.Single arg_0, System.Single arg_1)
     {
@@ -569,7 +539,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static unsafe bool call_001_IsVisible(IntPtr arg_self, ShlPointFObject* arg_0)
     {
@@ -590,7 +559,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool call_002_IsVisible(IntPtr arg_self, System.Single arg_0, System.Single arg_1, IntPtr arg_2)
     {
@@ -613,7 +581,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static unsafe bool call_003_IsVisible(IntPtr arg_self, ShlPointFObject* arg_0, IntPtr arg_1)
     {
@@ -634,7 +601,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool call_004_IsVisible(IntPtr arg_self, System.Single arg_0, System.Single arg_1, System.Single arg_2, System.Single arg_3)
     {
@@ -657,7 +623,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static unsafe bool call_005_IsVisible(IntPtr arg_self, ShlRectangleFObject* arg_0)
     {
@@ -678,7 +643,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool call_006_IsVisible(IntPtr arg_self, System.Single arg_0, System.Single arg_1, System.Single arg_2, System.Single arg_3, IntPtr arg_4)
     {
@@ -699,7 +663,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static unsafe bool call_007_IsVisible(IntPtr arg_self, ShlRectangleFObject* arg_0, IntPtr arg_1)
     {
@@ -720,7 +683,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool call_008_IsVisible(IntPtr arg_self, System.Int32 arg_0, System.Int32 arg_1, IntPtr arg_2)
     {
@@ -741,7 +703,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static unsafe bool call_009_IsVisible(IntPtr arg_self, ShlPointObject* arg_0)
     {
@@ -762,7 +723,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static unsafe bool call_010_IsVisible(IntPtr arg_self, ShlPointObject* arg_0, IntPtr arg_1)
     {
@@ -783,7 +743,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool call_011_IsVisible(IntPtr arg_self, System.Int32 arg_0, System.Int32 arg_1, System.Int32 arg_2, System.Int32 arg_3)
     {
@@ -806,7 +765,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static unsafe bool call_012_IsVisible(IntPtr arg_self, ShlRectangleObject* arg_0)
     {
@@ -827,7 +785,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool call_013_IsVisible(IntPtr arg_self, System.Int32 arg_0, System.Int32 arg_1, System.Int32 arg_2, System.Int32 arg_3, IntPtr arg_4)
     {
@@ -848,7 +805,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsVisible@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static unsafe bool call_014_IsVisible(IntPtr arg_self, ShlRectangleObject* arg_0, IntPtr arg_1)
     {
@@ -869,7 +825,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@Clone@]
     public static IntPtr call_000_Clone(IntPtr arg_self)
     {
     try
@@ -891,7 +846,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@MakeInfinite@]
     public static void call_000_MakeInfinite(IntPtr arg_self)
     {
     // After MakeInfinite, IsInfinite reports true and every IsVisible test succeeds, until the
@@ -911,7 +865,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@MakeEmpty@]
     public static void call_000_MakeEmpty(IntPtr arg_self)
     {
     // After MakeEmpty, IsEmpty reports true and every IsVisible test fails.
@@ -930,7 +883,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@Transform@]
     public static void call_000_Transform(IntPtr arg_self, IntPtr arg_0)
     {
     // The matrix is applied to the region in place. A handle that does not refer to a Matrix
@@ -950,7 +902,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@GetBounds@]
     public static unsafe void call_000_GetBounds(IntPtr arg_self, IntPtr arg_0, ShlRectangleFObject* argRes)
     {
     // The bounds are written into the host struct at argRes. If any step throws, argRes keeps its
@@ -973,7 +924,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
     
-    // METHOD1:[@IsEmpty@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool call_000_IsEmpty(IntPtr arg_self, IntPtr arg_0)
     {
@@ -996,7 +946,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@IsInfinite@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool call_000_IsInfinite(IntPtr arg_self, IntPtr arg_0)
     {
@@ -1017,7 +966,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@Equals@]
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool call_000_Equals(IntPtr arg_self, IntPtr arg_0, IntPtr arg_1)
     {
@@ -1040,7 +988,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@GetRegionData@]
     public static IntPtr call_000_GetRegionData(IntPtr arg_self)
     {
     try
@@ -1062,7 +1009,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // METHOD1:[@GetRegionScans@]
     public static IntPtr call_000_GetRegionScans(IntPtr arg_self, IntPtr arg_0)
     {
     try
@@ -1084,22 +1030,18 @@ public static class WrpCs_Region_90ED2467
     }
     }
  
-    // Ixdatro Jump [@castTo@]
-    // TYPE1:[@Object@]@put:[@(c):pubkey@]@check:[@self@]@check:[@#eq@]@check:[@getType@]
     public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
     {
         // An interrupt from the host returns -1 without calling ReportException. Any other
         // exception is reported first and then also returns -1.
         try
-        { // transfer param operator ([@CsExprTransferIndicatorOp@] @self@)
+        {
             // Conversion uses ToVarInstance, so the host may pass any variant value and not only a
             // wrapped object. Every later check works on the converted result r0.
             object r0 = GenericMarshaler.ToVarInstance(arg_0);
             // cast #a ( @System.Object@ )
-            // let [@Object@]::[@CheckEq![@castTo(Region)@]@]
             if ((r0 == default(object) ? default(object) : r0) == default(object))
             {
-                // transfer result operator ([@PsExprGenericMarshalOp@] [esc-field Object@])
                 *argOut_1 = GenericMarshaler.FromObjInstance(r0).ToPointer();
                 // A null value counts as a successful cast. The host gets a marshaled null and the
                 // result 1, because null may be cast to any reference type. The ternary around
@@ -1110,7 +1052,6 @@ public static class WrpCs_Region_90ED2467
         // other type falls through to 0, meaning "not castable", and no exception is reported.
         if (r0 is System.Drawing.Region)
         {
-            // transfer result operator ([@PsExprGenericMarshalOp@] [esc-field Object@])
             *argOut_1 = GenericMarshaler.FromObjInstance(r0).ToPointer();
             return 1;
         }
@@ -1118,15 +1059,12 @@ public static class WrpCs_Region_90ED2467
             // *argOut_1 left untouched, and -1 for an error. The host must tell 0 and -1 apart.
             return 0;
         }
-        // PsAlspyEicException:[@PsExprTransferIndicatorOp@]
         catch (PyInterruptContextException y)
         {
             
-            // INTR_TYPE_SIMP
             return -1;
             
         }
-        // PsAlspyEicException:[@PsExprTransferIndicatorOp@]
         catch (System.Exception aa)
         {
             
@@ -1136,8 +1074,6 @@ public static class WrpCs_Region_90ED2467
         }
     }
 
-    // Ixdatro Jump [@castAs@]
-    // TYPE1:[@Region@]@put:[@(c):pubkey@]@check:[@self@]@check:[@#eq@]"@check:[@getAlName@]
     public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
     {
         // Unlike btp_CastTo, this path goes through ToNotNullInstance, so it does not treat null
@@ -1145,12 +1081,10 @@ public static class WrpCs_Region_90ED2467
         // blocks below.
         try
         {
-            // transfer param operator ([@CsExprKindOf@] @self@)
             System.Drawing.Region r1 = GenericMarshaler.ToNotNullInstance(arg_0) as System.Drawing.Region;
             // cast #000(@GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Region@) #(@System.Drawing.Region@)
             if (r1 != null)
             {
-                // transfer result operator ([@PsExprGenericMarshalOp@] [`(System.Drawing).Region) ] )
                 *argOut_1 = GenericMarshaler.FromObjInstance(r1).ToPointer();
                 // The "as" above yields null for a wrong type instead of throwing. So 1 means r1
                 // was marshaled back, and 0 means the object is not a Region.
@@ -1159,15 +1093,12 @@ public static class WrpCs_Region_90ED2467
             // On 0, *argOut_1 is not written, and the caller must not read it.
             return 0;
         }
-        // PsAlspyEicException:[@PsExprTransferIndicatorOp@]]
         catch (PyInterruptContextException x)
         {
             
-            // INTR_TYPE_SIMP
             return -1;
             
         }
-        // PsAlspyEicException:[@PsExprTransferIndicatorOp@]]
         catch (System.Exception z)
         {
             
@@ -1177,14 +1108,10 @@ public static class WrpCs_Region_90ED2467
         }
     }
 
-    // Ixdatro Jump [@isAssignable@]
-    // TYPE1:[@Region@]@put:[@(b):pubkey@]((:method-body))":[@value@]
     public static int btp_IsAssignable(IntPtr arg_0)
     {
     try
     {
-        // (snippet-args _####very_temp_res####:b) = [@return ( @GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Region ? 1 : 0@ ) ;@] ;
-        // +++++1:[@return ( @GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Region ? 1 : 0@ ) ;@]
         return GenericMarshaler.ToNotNullInstance(arg_0) is System.Drawing.Region ? 1 : 0;
     }
     catch (PyInterruptContextException x)
@@ -1198,8 +1125,6 @@ public static class WrpCs_Region_90ED2467
     }
     }
 
-    // Ixdatro Jump [@reInterpretObj@]
-    // TYPE1:[@Region@]@put:[@(o):pubkey@]"-:[@new Object( self )@]
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
     {
     // This function uses a different result scheme from the casts. It returns 1 on success and 0
@@ -1207,21 +1132,17 @@ public static class WrpCs_Region_90ED2467
     // throws for a non-Region, and that exception is reported before 0 is returned.
     try
     {
-        // transfer result operator ([@PsExprGenericMarshalOp@] .def:[@Object@] ( new [@Object@] ( @self@ ) ) )
         *argOut_1 = GenericMarshaler.FromObjInstance(((System.Drawing.Region)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
         // The same Region instance is marshaled back, not a copy, so changes made through either
         // handle act on one object.
         return 1;
     }
-    // PsAlspyEicException:[@PsExprTransferIndicatorOp@]]
     catch (PyInterruptContextException y)
     {
         
-        // INTR_TYPE_SIMP
         return 0;
         
     }
-    // PsAlspyEicException:[@PsExprTransferIndicatorOp@]]
     catch (System.Exception aa)
     {
         
@@ -1231,27 +1152,21 @@ public static class WrpCs_Region_90ED2467
     }
     }
 
-    // Ixdatro Jump [@typeof@]
-    // TYPE1:[@Region@]@put:[@(t):pubkey@]@implemented:(:inpure-snippet-uses-alual)"-:[@implTypeof@]
     public static unsafe int btp_TypeOf(void** argOut_0)
     {
     // The returned handle wraps the System.Type object for Region, not a Region instance. It
     // returns 1 on success and 0 on failure, as in btp_ReInterpretObj.
     try
     {
-        // transfer result operator ([@PsExprGenericMarshalOp@] .useLocalName:[@implTypeof@] [@GenericMarshaler.FromObjInstance(typeof(System.Drawing.Region))@])
         *argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Drawing.Region)).ToPointer();
         return 1;
     }
-    // PsAlspyEicException:[@PsExprTransferIndicatorOp@]]
     catch (PyInterruptContextException y)
     {
         
-        // INTR_TYPE_SIMP
         return 0;
         
     }
-    // PsAlspyEicException:[@PsExprTransferIndicatorOp@]]
     catch (System.Exception aa)
     {
         

@@ -10,7 +10,6 @@ using Ixdatro.Plugins;
 using Ixdatro.WrpGen.Interop;
 using GCHandle = System.Runtime.InteropServices.GCHandle;
 using Runtime = Ixdatro.WrpGen.Interop.ExchangeHost;
-using DiRuntime = System.Runtime;
 namespace WrpNs_Ixdatro
 {
     public static unsafe class WrpCs_SvgConve_2D74E82E

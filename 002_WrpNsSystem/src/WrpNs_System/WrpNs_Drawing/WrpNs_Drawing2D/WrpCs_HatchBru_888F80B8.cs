@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Ixdatro.WrpGen.Interop;
-using FUNC_WRPID = System.Int32;
 
 namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
 {
@@ -100,7 +99,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         /// exception.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_CastTo")]
-        public static unsafe FUNC_WRPID btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
             {
@@ -116,7 +115,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_CastAs")]
-        public static unsafe FUNC_WRPID btp_CastAs(nint arg_0, void** argOut_1)
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
         {
             try
             {
@@ -130,7 +129,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_IsAssignable")]
-        public static FUNC_WRPID btp_IsAssignable(nint arg_0)
+        public static int btp_IsAssignable(nint arg_0)
         {
             try
             {
@@ -141,7 +140,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_ReInterpretObj")]
-        public static unsafe FUNC_WRPID btp_ReInterpretObj(nint arg_0, void** argOut_1)
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             // An unchecked cast: a wrong type throws, and the method returns 0 instead of 1 after
             // reporting it.
@@ -152,7 +151,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_TypeOf")]
-        public static unsafe FUNC_WRPID btp_TypeOf(void** argOut_0)
+        public static unsafe int btp_TypeOf(void** argOut_0)
         {
             // Hands the host a handle to the HatchBrush Type object itself, not to an instance.
             try { *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::System.Drawing.Drawing2D.HatchBrush)).ToPointer(); }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Ixdatro.WrpGen.Interop;
-using FUNC_WRPID = System.Int32;
 
 namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
 {
@@ -15,7 +14,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         /// and -1 means an exception occurred.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_CastTo")]
-        public static unsafe FUNC_WRPID btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
         {
             try { if (GenericMarshaler.ToVarInstance(arg_0) is global::System.Drawing.Drawing2D.HatchStyle v_Tmp) { *argOut_1 = (int)v_Tmp; return 1; } return 0; }
             catch (PyInterruptContextException) { return -1; }
@@ -23,7 +22,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_CastAs")]
-        public static unsafe FUNC_WRPID btp_CastAs(nint arg_0, int* argOut_1)
+        public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
         {
             try { if (GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.HatchStyle v_Tmp) { *argOut_1 = (int)v_Tmp; return 1; } return 0; }
             catch (PyInterruptContextException) { return -1; }
@@ -31,7 +30,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_IsAssignable")]
-        public static FUNC_WRPID btp_IsAssignable(nint arg_0)
+        public static int btp_IsAssignable(nint arg_0)
         {
             try { return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.HatchStyle ? 1 : 0; }
             catch (PyInterruptContextException) { return -1; }
@@ -39,7 +38,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_ReInterpretObj")]
-        public static unsafe FUNC_WRPID btp_ReInterpretObj(nint arg_0, int* argOut_1)
+        public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
         {
             // Unboxing needs the boxed value to be exactly HatchStyle; a boxed int or another enum
             // throws, and the method then returns 0.
@@ -54,7 +53,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         /// still produce an enum object.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_AsUniEnum")]
-        public static unsafe FUNC_WRPID btp_AsUniEnum(int arg_self, void** argOut_0)
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
         {
             try { *argOut_0 = GenericMarshaler.FromObjInstance((object)(global::System.Drawing.Drawing2D.HatchStyle)arg_self).ToPointer(); }
             catch (PyInterruptContextException) { return default; }
@@ -63,7 +62,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_TypeOf")]
-        public static unsafe FUNC_WRPID btp_TypeOf(void** argOut_0)
+        public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try { *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::System.Drawing.Drawing2D.HatchStyle)).ToPointer(); }
             catch (PyInterruptContextException) { return default; }
@@ -72,7 +71,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_GetType")]
-        public static unsafe FUNC_WRPID btp_GetType(int arg_self, void** argOut_0)
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
         {
             // The boxed value's runtime type is always HatchStyle, whatever int is passed in.
             try { *argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::System.Drawing.Drawing2D.HatchStyle)arg_self).GetType()).ToPointer(); }

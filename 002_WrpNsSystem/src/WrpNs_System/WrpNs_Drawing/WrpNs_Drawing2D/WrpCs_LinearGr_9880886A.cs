@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Ixdatro.WrpGen.Interop;
-using FUNC_WRPID = System.Int32;
 
 namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
 {
@@ -15,7 +14,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         /// -1 after an exception.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_CastTo")]
-        public static unsafe FUNC_WRPID btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
         {
             try { if (GenericMarshaler.ToVarInstance(arg_0) is global::System.Drawing.Drawing2D.LinearGradientMode v_Tmp) { *argOut_1 = (int)v_Tmp; return 1; } return 0; }
             catch (PyInterruptContextException) { return -1; }
@@ -23,7 +22,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_CastAs")]
-        public static unsafe FUNC_WRPID btp_CastAs(nint arg_0, int* argOut_1)
+        public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
         {
             try { if (GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.LinearGradientMode v_Tmp) { *argOut_1 = (int)v_Tmp; return 1; } return 0; }
             catch (PyInterruptContextException) { return -1; }
@@ -31,7 +30,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_IsAssignable")]
-        public static FUNC_WRPID btp_IsAssignable(nint arg_0)
+        public static int btp_IsAssignable(nint arg_0)
         {
             // An exception from the lookup is reported and the method returns -1.
             try { return GenericMarshaler.ToNotNullInstance(arg_0) is global::System.Drawing.Drawing2D.LinearGradientMode ? 1 : 0; }
@@ -40,7 +39,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_ReInterpretObj")]
-        public static unsafe FUNC_WRPID btp_ReInterpretObj(nint arg_0, int* argOut_1)
+        public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
         {
             // The unbox needs an exact LinearGradientMode; a boxed int throws, and the reported
             // exception makes the method return 0.
@@ -54,7 +53,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         /// No range check is done, so undefined numbers still become LinearGradientMode objects.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_AsUniEnum")]
-        public static unsafe FUNC_WRPID btp_AsUniEnum(int arg_self, void** argOut_0)
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
         {
             try { *argOut_0 = GenericMarshaler.FromObjInstance((object)(global::System.Drawing.Drawing2D.LinearGradientMode)arg_self).ToPointer(); }
             catch (PyInterruptContextException) { return default; }
@@ -63,7 +62,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_TypeOf")]
-        public static unsafe FUNC_WRPID btp_TypeOf(void** argOut_0)
+        public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try { *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::System.Drawing.Drawing2D.LinearGradientMode)).ToPointer(); }
             catch (PyInterruptContextException) { return default; }
@@ -72,7 +71,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         }
 
         [UnmanagedCallersOnly(EntryPoint = MethodPrefix + "btp_GetType")]
-        public static unsafe FUNC_WRPID btp_GetType(int arg_self, void** argOut_0)
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
         {
             // GetType always yields LinearGradientMode, because the int is cast to that enum
             // before it is boxed.

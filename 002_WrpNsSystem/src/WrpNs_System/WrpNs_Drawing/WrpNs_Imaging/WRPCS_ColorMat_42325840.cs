@@ -3,7 +3,7 @@ using System.Drawing.Imaging;
 using System.Numerics;
 using Ixdatro.WrpGen.Generic;
 using Ixdatro.WrpGen.Interop;
-using _System___System_Drawing___ColorMatrix = global::System.Drawing.Imaging.ColorMatrix;
+using ColorMatrix = global::System.Drawing.Imaging.ColorMatrix;
 namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 {
 	/// <summary>
@@ -20,7 +20,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new _System___System_Drawing___ColorMatrix());
+				return GenericMarshaler.FromNotNullInstance(new ColorMatrix());
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -45,7 +45,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 				// PyInterrupt is the origin passed to the array conversion. Exceptions raised
 				// there are expected to arrive as PyInterruptContextException and are caught by
 				// the first handler without reporting.
-				return GenericMarshaler.FromNotNullInstance(new _System___System_Drawing___ColorMatrix(SiApiArray_F25B175D.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)));
+				return GenericMarshaler.FromNotNullInstance(new ColorMatrix(SiApiArray_F25B175D.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -67,7 +67,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix00;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix00;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -90,7 +90,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix00 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix00 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -106,7 +106,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix01;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix01;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -124,7 +124,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix01 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix01 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -140,7 +140,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix02;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix02;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -158,7 +158,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix02 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix02 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -174,7 +174,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix03;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix03;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -192,7 +192,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix03 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix03 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -208,7 +208,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix04;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix04;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -226,7 +226,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix04 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix04 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -242,7 +242,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix10;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix10;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -260,7 +260,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix10 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix10 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -276,7 +276,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix11;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix11;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -294,7 +294,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix11 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix11 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -310,7 +310,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix12;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix12;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -328,7 +328,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix12 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix12 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -344,7 +344,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix13;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix13;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -362,7 +362,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix13 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix13 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -378,7 +378,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix14;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix14;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -396,7 +396,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix14 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix14 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -412,7 +412,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix20;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix20;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -430,7 +430,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix20 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix20 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -446,7 +446,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix21;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix21;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -464,7 +464,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix21 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix21 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -480,7 +480,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix22;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix22;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -498,7 +498,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix22 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix22 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -514,7 +514,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix23;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix23;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -532,7 +532,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix23 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix23 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -548,7 +548,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix24;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix24;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -566,7 +566,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix24 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix24 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -582,7 +582,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix30;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix30;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -600,7 +600,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix30 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix30 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -616,7 +616,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix31;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix31;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -634,7 +634,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix31 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix31 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -650,7 +650,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix32;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix32;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -668,7 +668,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix32 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix32 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -684,7 +684,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix33;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix33;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -702,7 +702,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix33 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix33 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -718,7 +718,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix34;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix34;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -736,7 +736,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix34 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix34 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -756,7 +756,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix40;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix40;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -774,7 +774,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix40 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix40 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -790,7 +790,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix41;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix41;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -808,7 +808,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix41 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix41 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -824,7 +824,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix42;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix42;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -842,7 +842,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix42 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix42 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -858,7 +858,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix43;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix43;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -876,7 +876,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix43 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix43 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -892,7 +892,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return ((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix44;
+				return ((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix44;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -910,7 +910,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix44 = arg_0;
+				((ColorMatrix)GenericMarshaler.ToObjInstance(arg_self)).Matrix44 = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -941,7 +941,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 				}
 				// The "as" check also accepts subclasses of ColorMatrix, so the output handle can
 				// refer to a derived type.
-				_System___System_Drawing___ColorMatrix v2 = v as _System___System_Drawing___ColorMatrix;
+				ColorMatrix v2 = v as ColorMatrix;
 				if (v2 != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(v2).ToPointer();
@@ -971,7 +971,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				_System___System_Drawing___ColorMatrix v = GenericMarshaler.ToNotNullInstance(arg_0) as _System___System_Drawing___ColorMatrix;
+				ColorMatrix v = GenericMarshaler.ToNotNullInstance(arg_0) as ColorMatrix;
 				if (v != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(v).ToPointer();
@@ -998,7 +998,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				return (GenericMarshaler.ToNotNullInstance(arg_0) is _System___System_Drawing___ColorMatrix) ? 1 : 0;
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is ColorMatrix) ? 1 : 0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -1020,7 +1020,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((_System___System_Drawing___ColorMatrix)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((ColorMatrix)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)
@@ -1043,7 +1043,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(_System___System_Drawing___ColorMatrix)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(ColorMatrix)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)

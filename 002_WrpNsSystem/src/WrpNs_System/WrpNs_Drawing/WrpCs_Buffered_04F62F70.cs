@@ -146,11 +146,9 @@ public static int btp_IsAssignable(
 {
   try
   {
-    {
-      return GenericMarshaler.ToNotNullInstance(arg_0)
-        is BufferedGraphics
-        ? 1 : 0;
-    }
+    return GenericMarshaler.ToNotNullInstance(arg_0)
+      is BufferedGraphics
+      ? 1 : 0;
   }
   catch (PyInterruptContextException)
   {

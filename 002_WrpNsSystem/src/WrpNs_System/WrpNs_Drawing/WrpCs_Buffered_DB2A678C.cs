@@ -189,11 +189,9 @@ public static int btp_IsAssignable(
 {
   try
   {
-    {
-      return GenericMarshaler.ToNotNullInstance(arg_0)
-        is BufferedGraphicsContext
-        ? 1 : 0;
-    }
+    return GenericMarshaler.ToNotNullInstance(arg_0)
+      is BufferedGraphicsContext
+      ? 1 : 0;
   }
   catch (PyInterruptContextException)
   {

@@ -198,11 +198,9 @@ public static unsafe int btp_IsAssignable(
 {
   try
   {
-    {
-      return GenericMarshaler.ToVarNotNullInstance(arg_0)
-        is CharacterRange
-        ? 1 : 0;
-    }
+    return GenericMarshaler.ToVarNotNullInstance(arg_0)
+      is CharacterRange
+      ? 1 : 0;
   }
   catch (PyInterruptContextException)
   {

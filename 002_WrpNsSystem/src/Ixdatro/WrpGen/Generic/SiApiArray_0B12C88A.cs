@@ -186,10 +186,12 @@ public static class SiApiArray_0B12C88A
                 ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                 GCHandle.FromIntPtr((*srcPtr).Value).Target;
             // When the source is this same array, enumerating it while writing would read values
-            // that were already overwritten. This case is short-circuited instead. A negative step
-            // reverses the whole array, so the result only matches a whole-array slice.
+            // that were already overwritten. This case is short-circuited instead. Only a
+            // whole-array slice fits the array's own length, and a negative step reverses it.
             if (arr == value)
             {
+                if (length != arr.Length)
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 if (step < 0) Array.Reverse(arr);
                 else
                 {

@@ -179,10 +179,12 @@ public static class SiApiArray_2A1D6ECF
                 ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                 GCHandle.FromIntPtr((*srcPtr).Value).Target;
             // Self-assignment is handled without enumerating, because enumerating the array while
-            // writing to it would read values already overwritten. A negative step reverses the
-            // whole array.
+            // writing to it would read values already overwritten. Only a whole-array slice fits
+            // the array's own length, and a negative step reverses it.
             if (arr == value)
             {
+                if (length != arr.Length)
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 if (step < 0) Array.Reverse(arr);
                 else
                 {

@@ -169,9 +169,12 @@ namespace Ixdatro.WrpGen.Generic
                 // .NET instance arrives wrapped as a struct, and its inner Target is unwrapped here.
                 object value = ((*srcPtr).Kind == (int)ObjRefKind.And_Py_List || (*srcPtr).Kind == (int)ObjRefKind.And_Py_Src) ? ToProtoArray(srcPtr, PyExceptionOrigin.PyInterrupt) : ((*srcPtr).Kind != (int)ObjRefKind.And_Inst) ? ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // Assigning an array to a slice of itself is handled in place, so the array is not
-                // read while it is being overwritten. A negative step reverses the whole array.
+                // read while it is being overwritten. Only a whole-array slice fits the array's own
+                // length, and a negative step reverses it.
                 if (targetArray == value)
                 {
+                    if (length != targetArray.Length)
+                        throw new System.ArgumentException("the length of extended slice not equal to sequence length");
                     if (step < 0)
                     {
                         System.Array.Reverse(targetArray);

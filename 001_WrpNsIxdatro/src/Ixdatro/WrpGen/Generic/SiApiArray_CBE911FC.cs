@@ -5,7 +5,7 @@ namespace Ixdatro.WrpGen.Generic;
 public static partial class SiApiArray_CBE911FC
 {
     /// <summary>
-    /// Builds the array by index. A negative length or a negative item status throws the error for
+    /// Builds the array by index. A negative length or a nonzero item status throws the error for
     /// the given origin, so a partly filled array is never returned.
     /// </summary>
     internal static string?[] CreateArrayFromPySequence( nint obj, PyExceptionOrigin origin )
@@ -17,7 +17,7 @@ public static partial class SiApiArray_CBE911FC
         string?[] ret = new string?[len];
         for (int i = 0; i < len; i++)
         {
-            if (PyApiSeq_CBE911FC.GetItem( obj, i, out string? value ) < 0)
+            if (PyApiSeq_CBE911FC.GetItem( obj, i, out string? value ) != 0)
                 throw PyExceptionFactory.FromOrigin( origin );
             ret[i] = value;
         }
@@ -36,7 +36,7 @@ public static partial class SiApiArray_CBE911FC
         string?[] ret = new string?[len];
         for (int i = 0; i < len; i++)
         {
-            if (PyApiList_CBE911FC.GetItem( obj, i, out string? value ) < 0)
+            if (PyApiList_CBE911FC.GetItem( obj, i, out string? value ) != 0)
                 throw PyExceptionFactory.FromOrigin( origin );
             ret[i] = value;
         }

@@ -363,7 +363,7 @@ namespace Ixdatro.WrpGen.Generic
             for (int i = 0; i < higLen; i++)
             {
                 byte[] item;
-                if (PyApiSeq_8A028265.GetItem(obj, i, out item) < 0)
+                if (PyApiSeq_8A028265.GetItem(obj, i, out item) != 0)
                     throw PyExceptionFactory.FromOrigin(origin);
                 preArray[i] = item;
             }
@@ -382,7 +382,7 @@ namespace Ixdatro.WrpGen.Generic
             for (int i = 0; i < higLen; i++)
             {
                 byte[] item;
-                if (PyApiList_8A028265.GetItem(obj, i, out item) < 0)
+                if (PyApiList_8A028265.GetItem(obj, i, out item) != 0)
                     throw PyExceptionFactory.FromOrigin(origin);
                 preArray[i] = item;
             }

@@ -25,7 +25,7 @@ namespace Ixdatro.WrpGen.Generic
             for (int i = 0; i < higLen; i++)
             {
                 System.Drawing.Imaging.ColorMap item;
-                if (PyApiSeq_8D7E2A03.GetItem(obj, i, out item) < 0)
+                if (PyApiSeq_8D7E2A03.GetItem(obj, i, out item) != 0)
                     throw PyExceptionFactory.FromOrigin(origin);
                 preArray[i] = item;
             }
@@ -41,7 +41,7 @@ namespace Ixdatro.WrpGen.Generic
             for (int i = 0; i < higLen; i++)
             {
                 System.Drawing.Imaging.ColorMap item;
-                if (PyApiList_8D7E2A03.GetItem(obj, i, out item) < 0)
+                if (PyApiList_8D7E2A03.GetItem(obj, i, out item) != 0)
                     throw PyExceptionFactory.FromOrigin(origin);
                 preArray[i] = item;
             }

@@ -342,7 +342,7 @@ public static class SiApiArray_2A1D6ECF
         var result = new PointF[length];
         for (int i = 0; i < length; i++)
         {
-            if (PyApiSeq_2A1D6ECF.GetItem(obj, i, out var item) < 0)
+            if (PyApiSeq_2A1D6ECF.GetItem(obj, i, out var item) != 0)
                 throw PyExceptionFactory.FromOrigin(origin);
             result[i] = item;
         }
@@ -361,7 +361,7 @@ public static class SiApiArray_2A1D6ECF
         var result = new PointF[length];
         for (int i = 0; i < length; i++)
         {
-            if (PyApiList_2A1D6ECF.GetItem(obj, i, out var item) < 0)
+            if (PyApiList_2A1D6ECF.GetItem(obj, i, out var item) != 0)
                 throw PyExceptionFactory.FromOrigin(origin);
             result[i] = item;
         }

@@ -10,8 +10,8 @@ namespace Ixdatro.WrpGen.Generic
     public static unsafe class SiApiArray_64F1E5C1
     {
         /// <summary>
-        /// Builds a new array by fetching each item by index; any negative status throws the
-        /// pending script error for origin.
+        /// Builds a new array by fetching each item by index; a negative length or a nonzero item
+        /// status throws the pending script error for origin.
         /// </summary>
         internal static PaperSize[] CreateArrayFromPySequence(nint obj, PyExceptionOrigin origin)
         {
@@ -22,7 +22,7 @@ namespace Ixdatro.WrpGen.Generic
             for (Int32 fetch = 0; fetch < length; fetch += 1)
             {
                 PaperSize item;
-                if (PyApiSeq_64F1E5C1.GetItem(obj, fetch, out item) < 0) throw PyExceptionFactory.FromOrigin(origin);
+                if (PyApiSeq_64F1E5C1.GetItem(obj, fetch, out item) != 0) throw PyExceptionFactory.FromOrigin(origin);
                 array[fetch] = item;
             }
             return array;
@@ -38,7 +38,7 @@ namespace Ixdatro.WrpGen.Generic
             for (Int32 fetch = 0; fetch < length; fetch += 1)
             {
                 PaperSize item;
-                if(PyApiList_64F1E5C1.GetItem(obj, fetch, out item) < 0) throw PyExceptionFactory.FromOrigin(origin);
+                if(PyApiList_64F1E5C1.GetItem(obj, fetch, out item) != 0) throw PyExceptionFactory.FromOrigin(origin);
                 array[fetch] = item;
             }
             return array;

@@ -10,8 +10,8 @@ namespace Ixdatro.WrpGen.Generic
     public static unsafe class SiApiArray_7758351C
     {
         /// <summary>
-        /// Builds a new array from a script sequence; a negative status from the length or any item
-        /// fetch throws the error recorded for origin.
+        /// Builds a new array from a script sequence; a negative length or a nonzero status from
+        /// any item fetch throws the error recorded for origin.
         /// </summary>
         internal static PrinterResolution[] CreateArrayFromPySequence(nint obj, PyExceptionOrigin origin)
         {
@@ -21,7 +21,7 @@ namespace Ixdatro.WrpGen.Generic
             for (Int32 fetch = 0; fetch < length; fetch += 1)
             {
                 PrinterResolution item;
-                if (PyApiSeq_7758351C.GetItem(obj, fetch, out item) < 0) throw PyExceptionFactory.FromOrigin(origin);
+                if (PyApiSeq_7758351C.GetItem(obj, fetch, out item) != 0) throw PyExceptionFactory.FromOrigin(origin);
                 array[fetch] = item;
             }
             return array;
@@ -37,7 +37,7 @@ namespace Ixdatro.WrpGen.Generic
             for (Int32 fetch = 0; fetch < length; fetch += 1)
             {
                 PrinterResolution item;
-                if(PyApiList_7758351C.GetItem(obj, fetch, out item) < 0) throw PyExceptionFactory.FromOrigin(origin);
+                if(PyApiList_7758351C.GetItem(obj, fetch, out item) != 0) throw PyExceptionFactory.FromOrigin(origin);
                 array[fetch] = item;
             }
             return array;

@@ -423,7 +423,7 @@ namespace Ixdatro.WrpGen.Generic
             var array = new EncoderParameter[length];
             for(int i = 0; i < length; i++)
             {
-                if (PyApiSeq_91E140D8.GetItem(obj, i, out var arg) < 0)
+                if (PyApiSeq_91E140D8.GetItem(obj, i, out var arg) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -445,7 +445,7 @@ namespace Ixdatro.WrpGen.Generic
             var array = new EncoderParameter[length];
             for(int i = 0; i < length; i++)
             {
-                if (PyApiList_91E140D8.GetItem(obj, i,  out var arg) < 0)
+                if (PyApiList_91E140D8.GetItem(obj, i,  out var arg) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }

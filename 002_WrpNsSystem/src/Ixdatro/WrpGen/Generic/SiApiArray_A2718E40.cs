@@ -32,7 +32,7 @@ namespace Ixdatro.WrpGen.Generic
             var array = new short[length];
             for(int i = 0; i < length; i++)
             {
-                if (PyApiSeq_A2718E40.GetItem(obj, i, out var arg) < 0)
+                if (PyApiSeq_A2718E40.GetItem(obj, i, out var arg) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -54,7 +54,7 @@ namespace Ixdatro.WrpGen.Generic
             var array = new short[length];
             for(int i = 0; i < length; i++)
             {
-                if (PyApiList_A2718E40.GetItem(obj, i,  out var arg) < 0)
+                if (PyApiList_A2718E40.GetItem(obj, i,  out var arg) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }

@@ -397,7 +397,7 @@ namespace Ixdatro.WrpGen.Generic
             var array = new int[length];
             for(int i = 0; i < length; i++)
             {
-                if (PyApiSeq_A4A29720.GetItem(obj, i, out var arg) < 0)
+                if (PyApiSeq_A4A29720.GetItem(obj, i, out var arg) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -419,7 +419,7 @@ namespace Ixdatro.WrpGen.Generic
             var array = new int[length];
             for(int i = 0; i < length; i++)
             {
-                if (PyApiList_A4A29720.GetItem(obj, i,  out var arg) < 0)
+                if (PyApiList_A4A29720.GetItem(obj, i,  out var arg) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }

@@ -25,7 +25,7 @@ namespace Ixdatro.WrpGen.Generic
                 System.Drawing.CharacterRange item;
                 // Each element is converted in turn; the first failing item aborts the whole
                 // conversion and no partial array is returned.
-                if (PyApiSeq_C678D6A4.GetItem(obj, i, out item) < 0)
+                if (PyApiSeq_C678D6A4.GetItem(obj, i, out item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -44,7 +44,7 @@ namespace Ixdatro.WrpGen.Generic
             for (int i = 0; i < nLength; i++)
             {
                 System.Drawing.CharacterRange item;
-                if (PyApiList_C678D6A4.GetItem(obj, i, out item) < 0)
+                if (PyApiList_C678D6A4.GetItem(obj, i, out item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }

@@ -24,7 +24,7 @@ namespace Ixdatro.WrpGen.Generic
                 string item;
                 // Any item that cannot be converted stops the loop and raises the pending Python
                 // error.
-                if (PyApiSeq_CBE911FC.GetItem(obj, i, out item) < 0)
+                if (PyApiSeq_CBE911FC.GetItem(obj, i, out item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -43,7 +43,7 @@ namespace Ixdatro.WrpGen.Generic
             for (int i = 0; i < nLength; i++)
             {
                 string item;
-                if (PyApiList_CBE911FC.GetItem(obj, i, out item) < 0)
+                if (PyApiList_CBE911FC.GetItem(obj, i, out item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }

@@ -22,9 +22,9 @@ namespace Ixdatro.WrpGen.Generic
             for (int i = 0; i < nLength; i++)
             {
                 System.Drawing.Rectangle item;
-                // A negative result from the item fetch means the Python error is already set and
+                // A nonzero result from the item fetch means the Python error is already set and
                 // is raised as is.
-                if (PyApiSeq_D94E3781.GetItem(obj, i, out item) < 0)
+                if (PyApiSeq_D94E3781.GetItem(obj, i, out item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -43,7 +43,7 @@ namespace Ixdatro.WrpGen.Generic
             for (int i = 0; i < nLength; i++)
             {
                 System.Drawing.Rectangle item;
-                if (PyApiList_D94E3781.GetItem(obj, i, out item) < 0)
+                if (PyApiList_D94E3781.GetItem(obj, i, out item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }

@@ -23,7 +23,7 @@ namespace Ixdatro.WrpGen.Generic
             {
                 System.Drawing.Point item;
                 // Conversion stops at the first failing element.
-                if (PyApiSeq_DC6A195F.GetItem(obj, i, out item) < 0)
+                if (PyApiSeq_DC6A195F.GetItem(obj, i, out item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -42,7 +42,7 @@ namespace Ixdatro.WrpGen.Generic
             for (int i = 0; i < nLength; i++)
             {
                 System.Drawing.Point item;
-                if (PyApiList_DC6A195F.GetItem(obj, i, out item) < 0)
+                if (PyApiList_DC6A195F.GetItem(obj, i, out item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }

@@ -22,7 +22,7 @@ namespace Ixdatro.WrpGen.Generic
             {
                 long item;
                 // The first element that cannot be read as a long aborts the conversion.
-                if (PyApiSeq_E7C32114.GetItem(obj, i, out item) < 0)
+                if (PyApiSeq_E7C32114.GetItem(obj, i, out item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -41,7 +41,7 @@ namespace Ixdatro.WrpGen.Generic
             for (int i = 0; i < nLength; i++)
             {
                 long item;
-                if (PyApiList_E7C32114.GetItem(obj, i, out item) < 0)
+                if (PyApiList_E7C32114.GetItem(obj, i, out item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }

@@ -21,7 +21,7 @@ namespace Ixdatro.WrpGen.Generic
                 float[] item;
                 // The origin is passed down so that failures in an inner conversion report against
                 // the same call.
-                if (PyApiSeq_F25B175D.GetItem(obj, i, origin, out item) < 0)
+                if (PyApiSeq_F25B175D.GetItem(obj, i, origin, out item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -41,7 +41,7 @@ namespace Ixdatro.WrpGen.Generic
             {
                 float[] item;
                 // Each row becomes its own array, so rows may differ in length.
-                if (PyApiList_F25B175D.GetItem(obj, i, origin, out item) < 0)
+                if (PyApiList_F25B175D.GetItem(obj, i, origin, out item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }

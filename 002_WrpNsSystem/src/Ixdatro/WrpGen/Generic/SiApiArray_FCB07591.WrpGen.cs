@@ -367,7 +367,7 @@ namespace Ixdatro.WrpGen.Generic
             for (int i = 0; i < nLength; i++)
             {
                 float item;
-                if (PyApiSeq_FCB07591.GetItem(obj, i, out item) < 0)
+                if (PyApiSeq_FCB07591.GetItem(obj, i, out item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -386,7 +386,7 @@ namespace Ixdatro.WrpGen.Generic
             for (int i = 0; i < nLength; i++)
             {
                 float item;
-                if (PyApiList_FCB07591.GetItem(obj, i, out item) < 0)
+                if (PyApiList_FCB07591.GetItem(obj, i, out item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }

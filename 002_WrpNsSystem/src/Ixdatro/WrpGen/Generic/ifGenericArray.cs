@@ -240,7 +240,7 @@ namespace Ixdatro.WrpGen.Generic
 	        var ret = new System.Drawing.RectangleF[count];
 	        for (int i = 0; i < count; ++i)
 	        {
-		        if (PyApiSeq_37056592.GetItem(obj, i, out var item) < 0)
+		        if (PyApiSeq_37056592.GetItem(obj, i, out var item) != 0)
 		        {
 			        throw PyExceptionFactory.FromOrigin(origin);
 		        }
@@ -260,7 +260,7 @@ namespace Ixdatro.WrpGen.Generic
 	        var ret = new System.Drawing.RectangleF[count];
 	        for (int i = 0; i < count; ++i)
 	        {
-		        if (PyApiList_37056592.GetItem(obj, i, out var item) < 0)
+		        if (PyApiList_37056592.GetItem(obj, i, out var item) != 0)
 		        {
 			        throw PyExceptionFactory.FromOrigin(origin);
 		        }

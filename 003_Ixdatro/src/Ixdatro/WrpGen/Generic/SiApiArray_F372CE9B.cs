@@ -26,7 +26,7 @@ public static unsafe class SiApiArray_F372CE9B
         for (int i = 0; i < num; i++)
         {
             object item;
-            if (PyApiSeq_F372CE9B.GetItem(obj, i, origin, out item) < 0)
+            if (PyApiSeq_F372CE9B.GetItem(obj, i, origin, out item) != 0)
             {
                 throw PyExceptionFactory.FromOrigin(origin);
             }
@@ -48,7 +48,7 @@ public static unsafe class SiApiArray_F372CE9B
         for (int i = 0; i < num; i++)
         {
             object item;
-            if (PyApiList_F372CE9B.GetItem(obj, i, origin, out item) < 0)
+            if (PyApiList_F372CE9B.GetItem(obj, i, origin, out item) != 0)
             {
                 throw PyExceptionFactory.FromOrigin(origin);
             }

@@ -626,7 +626,7 @@ namespace Ixdatro.WrpGen.Generic
             Type[] result = new Type[n];
             for (int i = 0; i < n; i++)
             {
-                if (PyApiSeq_C6480AB9.GetItem(obj, i, out Type item) < 0)
+                if (PyApiSeq_C6480AB9.GetItem(obj, i, out Type item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -648,7 +648,7 @@ namespace Ixdatro.WrpGen.Generic
             Type[] result = new Type[n];
             for (int i = 0; i < n; i++)
             {
-                if (PyApiList_C6480AB9.GetItem(obj, i, out Type item) < 0)
+                if (PyApiList_C6480AB9.GetItem(obj, i, out Type item) != 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }

@@ -166,9 +166,12 @@ public static class SiApiArray_EDFAB488
                 ? ((ISiApiStruct) GCHandle.FromIntPtr( srcPtr->Value ).Target!).Target
                 : GCHandle.FromIntPtr( srcPtr->Value ).Target;
             // Assigning a slice from the array to itself is handled as a whole-array copy or
-            // reverse, not by reading from the array while it is being written.
+            // reverse, not by reading from the array while it is being written. A slice of any
+            // other length does not fit the array's own length.
             if (dst == src)
             {
+                if (length != dst.Length)
+                    throw new ArgumentException( "the length of extended slice not equal to sequence length" );
                 if (step < 0)
                     Array.Reverse( dst );
                 else

@@ -187,8 +187,10 @@ namespace Ixdatro.WrpGen.Generic
                 // reading the same array would overwrite items still to be read.
                 if (mobj == src)
                 {
-                    // In the self case a negative step is treated as a full reversal; start and
-                    // length are not consulted here.
+                    if (length != mobj.Length)
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    // In the self case only a whole-array slice fits, and a negative step is
+                    // treated as a full reversal; start is not consulted here.
                     if (step < 0)
                     {
                         Array.Reverse(mobj);

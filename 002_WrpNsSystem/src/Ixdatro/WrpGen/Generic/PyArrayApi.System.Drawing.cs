@@ -267,8 +267,10 @@ namespace Ixdatro.WrpGen.Generic
                 // Handled up front so the array is never enumerated while it is being written.
                 if (mobj == src)
                 {
-                    // A negative step on self-assignment reverses the whole array no matter what
-                    // start or length are.
+                    if (length != mobj.Length)
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    // Only a whole-array slice fits a self-assignment, and a negative step
+                    // reverses the whole array.
                     if (step < 0)
                     {
                         Array.Reverse(mobj);

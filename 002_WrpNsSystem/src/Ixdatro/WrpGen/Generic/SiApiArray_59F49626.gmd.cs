@@ -191,10 +191,12 @@ namespace Ixdatro.WrpGen.Generic
                     _ => ((Ixdatro.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target,
                 };
 
-                // Assigning a list to its own slice only needs handling for reversal; copying
-                // element by element in place would overwrite values before they are read.
+                // Assigning a list to its own slice fits only a whole-array slice and then only
+                // needs handling for reversal; copying element by element in place would overwrite
+                // values before they are read.
                 if (realTarget == srcObj)
                 {
+                    if (length != realTarget.Length) throw new ArgumentException("the length of extended slice not equal to sequence length");
                     // With step >= 0 self-assignment changes nothing, so nothing is done.
                     if (step < 0) Array.Reverse(realTarget);
                 }

@@ -192,9 +192,10 @@ namespace Ixdatro.WrpGen.Generic
                 };
 
                 // Self-assignment is handled apart because in-place copying would clobber values;
-                // only a negative step changes the array.
+                // only a whole-array slice fits, and only a negative step changes the array.
                 if (realTarget == srcObj)
                 {
+                    if (length != realTarget.Length) throw new ArgumentException("the length of extended slice not equal to sequence length");
                     if (step < 0) Array.Reverse(realTarget);
                 }
                 else

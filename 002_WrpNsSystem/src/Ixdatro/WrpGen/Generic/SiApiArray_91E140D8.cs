@@ -201,10 +201,12 @@ namespace Ixdatro.WrpGen.Generic
                         ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target!
                         : GCHandle.FromIntPtr((*srcPtr).Value).Target!;
                 // Handles assignment from the array to itself, as in a[:] = a or a[::-1] = a. Only
-                // the sign of step is used; start and length are ignored. A negative step reverses
-                // the whole array in place.
+                // a whole-array slice fits, so beyond length only the sign of step is used. A
+                // negative step reverses the whole array in place.
                 if (proto == arg)
                 {
+                    if (length != proto.Length)
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
                     if (step < 0)
                     {
                         Array.Reverse(proto);

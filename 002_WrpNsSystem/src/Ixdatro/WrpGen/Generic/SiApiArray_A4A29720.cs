@@ -187,10 +187,12 @@ namespace Ixdatro.WrpGen.Generic
                         : (*srcPtr).Kind != VariantArgKind.None
                         ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target!
                         : GCHandle.FromIntPtr((*srcPtr).Value).Target!;
-                // Self-assignment uses only the sign of step. A negative step reverses the whole
-                // array.
+                // Self-assignment fits only a whole-array slice, and then uses only the sign of
+                // step. A negative step reverses the whole array.
                 if (proto == arg)
                 {
+                    if (length != proto.Length)
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
                     if (step < 0)
                     {
                         Array.Reverse(proto);

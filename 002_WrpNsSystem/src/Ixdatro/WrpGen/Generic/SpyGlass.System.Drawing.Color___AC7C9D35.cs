@@ -275,10 +275,12 @@ namespace Ixdatro.WrpGen.Generic
                     : (*srcPtr).Kind != VariantKind.nullV
                     ? ((ISiApiStruct)(gcHandle = GCHandle.FromIntPtr((*srcPtr).Value)).Target).Target
                     : (gcHandle = GCHandle.FromIntPtr((*srcPtr).Value)).Target)!;
-                // A self-assignment is handled without enumerating the array being written. A
-                // negative step becomes a full reversal.
+                // A self-assignment is handled without enumerating the array being written. Only a
+                // whole-array slice fits, and a negative step becomes a full reversal.
                 if (object.ReferenceEquals(list, val))
                 {
+                    if (length != list.Length)
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
                     if (step < 0)
                     {
                         Array.Reverse(list);

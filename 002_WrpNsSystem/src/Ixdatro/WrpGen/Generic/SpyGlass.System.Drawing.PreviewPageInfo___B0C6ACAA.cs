@@ -197,10 +197,12 @@ namespace Ixdatro.WrpGen.Generic
                     ? ((ISiApiStruct)(gcHandle = GCHandle.FromIntPtr((*srcPtr).Value)).Target).Target
                     : (gcHandle = GCHandle.FromIntPtr((*srcPtr).Value)).Target)!;
                 // When the source is the target array itself, the code does not enumerate it while
-                // writing, which would read entries it had already overwritten. A negative step is
-                // treated as a full reversal.
+                // writing, which would read entries it had already overwritten. Only a whole-array
+                // slice fits its own length, and a negative step is treated as a full reversal.
                 if (object.ReferenceEquals(list, val))
                 {
+                    if (length != list.Length)
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
                     if (step < 0)
                     {
                         Array.Reverse(list);

@@ -172,11 +172,13 @@ namespace Ixdatro.WrpGen.Generic
 	                : (*srcPtr).Kind != TypeTaggedRefKind.RefKindObject
 	                ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
 	                : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-				// When the source is this same array, the elements are already in place; a
-				// negative step is taken to mean the whole array read backwards, so only a full
-				// reverse is done and start, length and step are not used.
+				// When the source is this same array, the elements are already in place; only a
+				// whole-array slice fits, and a negative step is taken to mean the whole array
+				// read backwards, so only a full reverse is done and start is not used.
 				if (ReferenceEquals(lst, srcObj))
 				{
+					if (length != lst.Length)
+						throw new ArgumentException("the length of extended slice not equal to sequence length");
 					if (step < 0)
 					{
 						Array.Reverse(lst);
@@ -677,10 +679,12 @@ namespace Ixdatro.WrpGen.Generic
 				var srcObj = (*srcPtr).Kind != TypeTaggedRefKind.RefKindObject
 	                ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
 	                : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-				// Same identity rule as the RectangleF version: assigning the array to itself only
-				// reverses the array, and only when step is negative.
+				// Same identity rule as the RectangleF version: assigning the array to itself fits
+				// only a whole-array slice, and reverses it only when step is negative.
 				if (ReferenceEquals(lst, srcObj))
 				{
+					if (length != lst.Length)
+						throw new ArgumentException("the length of extended slice not equal to sequence length");
 					if (step < 0)
 					{
 						Array.Reverse(lst);

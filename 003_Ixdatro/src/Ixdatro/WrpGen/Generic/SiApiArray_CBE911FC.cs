@@ -231,11 +231,13 @@ public static unsafe partial class SiApiArray_CBE911FC
                     var srcHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                     obj = srcHandle.Target;
                 }
-                // Assigning the array to itself: a negative step is taken as a full reversal and
-                // any other step leaves the contents as they are, so no enumerator runs over an
-                // array that is being written.
+                // Assigning the array to itself fits only a whole-array slice: a negative step is
+                // taken as a full reversal and any other step leaves the contents as they are, so
+                // no enumerator runs over an array that is being written.
                 if (ReferenceEquals(list, obj))
                 {
+                    if (length != list.Length)
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
                     if (step < 0)
                     {
                         Array.Reverse(list);

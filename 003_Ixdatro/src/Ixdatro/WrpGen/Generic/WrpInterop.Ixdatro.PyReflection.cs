@@ -408,11 +408,13 @@ namespace Ixdatro.WrpGen.Generic
                     h = GCHandle.FromIntPtr(srcPtr->Value);
                     srcObj = h.Target;
                 }
-                // When the source is this same array, it is not enumerated while being written. A
-                // negative step reverses the whole array in place; otherwise each element keeps
-                // its position.
+                // When the source is this same array, it is not enumerated while being written.
+                // Only a whole-array slice fits. A negative step reverses the whole array in
+                // place; otherwise each element keeps its position.
                 if (l == srcObj)
                 {
+                    if (length != l.Length)
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
                     if (step < 0)
                     {
                         Array.Reverse(l);

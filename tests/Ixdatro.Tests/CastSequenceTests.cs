@@ -204,11 +204,11 @@ public unsafe class CastSequenceTests : HostTest
         var src = Host.Var(new Host.HostList(7, 8, 9));
         Assert.Equal(-1, Ints.MpSetItems(h, &src, 0, 2, 1));
         Assert.Equal("System.ArgumentException", SingleError().Type);
-        // a[0:2] = a: the array itself is longer than the slice, and nothing moves.
+        // a[1::-1] = a: the array itself is longer than the slice, and nothing moves.
         Host.Errors.Clear();
         var corners = new[] { new PointF(1, 1), new PointF(2, 2), new PointF(3, 3) };
         var self = Host.Var(corners);
-        Assert.Equal(-1, SiApiArray_2A1D6ECF.MpSetItems(self.Value, &self, 0, 2, -1));
+        Assert.Equal(-1, SiApiArray_2A1D6ECF.MpSetItems(self.Value, &self, 1, 2, -1));
         Assert.Equal(new PointF(1, 1), corners[0]);
         Assert.Equal("System.ArgumentException", SingleError().Type);
         // A wrong handle type for the array and for the enumerator.

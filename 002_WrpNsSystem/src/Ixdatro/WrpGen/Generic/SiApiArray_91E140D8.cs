@@ -201,7 +201,7 @@ namespace Ixdatro.WrpGen.Generic
                         ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target!
                         : GCHandle.FromIntPtr((*srcPtr).Value).Target!;
                 // Handles assignment from the array to itself, as in a[:] = a or a[::-1] = a. Only
-                // a whole-array slice fits, so beyond length only the sign of step is used. A
+                // a whole-array slice fits; past that check only the sign of step is used. A
                 // negative step reverses the whole array in place.
                 if (proto == arg)
                 {
